@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Security;
-using DAL_eVersion.DataLinq;
 
 namespace DAL_eVersion
 {
