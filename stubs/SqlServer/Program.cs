@@ -1,0 +1,502 @@
+// Stand-in for SQL Server (not the project's code; see README). A small TDS 7.4 listener on
+// 127.0.0.1 that lets SqlClient connect without encryption and hands every call to MariaDB through
+// MySqlConnector: a stored-procedure RPC becomes a call of the MariaDB procedure of the same name
+// with the same parameter names; sp_executesql and SQL batches run as SQL in sql_mode MSSQL.
+// Result sets go back typed from MariaDB's values; a MariaDB error goes back as a TDS error.
+// Usage: SqlServerStandIn <port> <MariaDB connection string> (or STANDIN_PORT, STANDIN_MARIADB).
+using System.Data;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using MySqlConnector;
+
+var port = int.Parse(args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("STANDIN_PORT") ?? "14330");
+var mariaDb = args.Length > 1 ? args[1] : Environment.GetEnvironmentVariable("STANDIN_MARIADB");
+var listener = new TcpListener(IPAddress.Loopback, port);
+listener.Start();
+Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}");
+while (true)
+{
+    var client = await listener.AcceptTcpClientAsync();
+    _ = Task.Run(() => new TdsSession(client, mariaDb).Run());
+}
+
+sealed record RpcParam(string Name, object Value, bool IsOutput);
+
+sealed class TdsSession(TcpClient client, string mariaDb)
+{
+    const int PacketSize = 4096;
+    static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
+    readonly Stream stream = client.GetStream();
+    MySqlConnection db;
+    MySqlTransaction tx;
+    long txId;
+
+    public async Task Run()
+    {
+        try
+        {
+            using (client)
+                while (ReadMessage() is var (type, data) && data != null)
+                    await Handle(type, data);
+        }
+        catch (IOException) { }
+        catch (Exception e) { Console.Error.WriteLine(e); }
+        finally { db?.Dispose(); }
+    }
+
+    (byte, byte[]) ReadMessage()
+    {
+        var message = new MemoryStream();
+        var header = new byte[8];
+        byte type;
+        do
+        {
+            if (!ReadExactly(header)) return (0, null);
+            type = header[0];
+            var body = new byte[((header[2] << 8) | header[3]) - 8];
+            if (!ReadExactly(body)) return (0, null);
+            message.Write(body);
+        } while ((header[1] & 0x01) == 0);
+        return (type, message.ToArray());
+    }
+
+    bool ReadExactly(byte[] buffer)
+    {
+        for (int read = 0, n; read < buffer.Length; read += n)
+            if ((n = stream.Read(buffer, read, buffer.Length - read)) == 0) return false;
+        return true;
+    }
+
+    void Send(byte type, byte[] data)
+    {
+        byte packetId = 1;
+        for (int offset = 0; offset < data.Length || offset == 0; offset += PacketSize - 8)
+        {
+            var length = Math.Min(PacketSize - 8, data.Length - offset);
+            var last = offset + length >= data.Length;
+            stream.Write([type, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, packetId++, 0]);
+            stream.Write(data, offset, length);
+            if (last) break;
+        }
+        stream.Flush();
+    }
+
+    async Task Handle(byte type, byte[] data)
+    {
+        var w = new TokenWriter();
+        switch (type)
+        {
+            case 0x12: Send(0x04, PreLoginResponse()); return;
+            case 0x10: await Login(w); break;
+            case 0x01: // SQL batch
+                Execute(w, Encoding.Unicode.GetString(data, AllHeadersLength(data), data.Length - AllHeadersLength(data)), [], false);
+                break;
+            case 0x03: Rpc(w, new BinaryReader(new MemoryStream(data, AllHeadersLength(data), data.Length - AllHeadersLength(data)))); break;
+            case 0x0E: Transaction(w, new BinaryReader(new MemoryStream(data, AllHeadersLength(data), data.Length - AllHeadersLength(data)))); break;
+            case 0x06: w.Done(0xFD, 0x20, 0); break; // attention
+            default: w.Error(0, $"TDS message type {type} is not served by the stand-in"); w.Done(0xFD, 0x02, 0); break;
+        }
+        Send(0x04, w.ToArray());
+    }
+
+    static int AllHeadersLength(byte[] data) => data.Length >= 4 ? BitConverter.ToInt32(data, 0) : 0;
+
+    static byte[] PreLoginResponse()
+    {
+        // options: VERSION, ENCRYPTION (not supported), INSTOPT, THREADID (empty), MARS (off)
+        byte[][] values = [[11, 0, 0x08, 0x34, 0, 0], [0x02], [0x00], [], [0x00]];
+        byte[] tokens = [0x00, 0x01, 0x02, 0x03, 0x04];
+        var ms = new MemoryStream();
+        var offset = tokens.Length * 5 + 1;
+        for (int i = 0; i < tokens.Length; offset += values[i].Length, i++)
+            ms.Write([tokens[i], (byte)(offset >> 8), (byte)offset, 0, (byte)values[i].Length]);
+        ms.WriteByte(0xFF);
+        foreach (var v in values) ms.Write(v);
+        return ms.ToArray();
+    }
+
+    async Task Login(TokenWriter w)
+    {
+        db = new MySqlConnection(mariaDb);
+        await db.OpenAsync();
+        using (var mode = new MySqlCommand("SET SESSION sql_mode = 'MSSQL,STRICT_TRANS_TABLES'", db)) mode.ExecuteNonQuery();
+        w.EnvChange(1, W.BVarChar(db.Database), W.BVarChar("master"));
+        w.EnvChange(7, [5, .. Collation], [0]);
+        w.EnvChange(2, W.BVarChar("us_english"), W.BVarChar(""));
+        var ack = new MemoryStream();
+        ack.Write([0x01, 0x74, 0x00, 0x00, 0x04]);
+        ack.Write(W.BVarChar("Microsoft SQL Server"));
+        ack.Write([11, 0, 0x08, 0x34]);
+        w.Token(0xAD, ack.ToArray());
+        w.EnvChange(4, W.BVarChar(PacketSize.ToString()), W.BVarChar(PacketSize.ToString()));
+        w.Done(0xFD, 0, 0);
+    }
+
+    void Transaction(TokenWriter w, BinaryReader r)
+    {
+        var request = r.ReadUInt16();
+        var old = BitConverter.GetBytes(txId);
+        try
+        {
+            if (request == 5) // begin
+            {
+                tx = db.BeginTransaction();
+                w.EnvChange(8, [8, .. BitConverter.GetBytes(++txId)], [0]);
+            }
+            else if (request == 7 || request == 8) // commit, rollback
+            {
+                if (request == 7) tx?.Commit(); else tx?.Rollback();
+                tx = null;
+                w.EnvChange((byte)(request == 7 ? 9 : 10), [0], [8, .. old]);
+            }
+            w.Done(0xFD, 0, 0);
+        }
+        catch (Exception e) { w.Error(e); w.Done(0xFD, 0x02, 0); }
+    }
+
+    void Rpc(TokenWriter w, BinaryReader r)
+    {
+        while (r.BaseStream.Position < r.BaseStream.Length)
+        {
+            var nameLength = r.ReadUInt16();
+            var name = nameLength == 0xFFFF ? (r.ReadUInt16() == 10 ? "sp_executesql" : "?") : Encoding.Unicode.GetString(r.ReadBytes(nameLength * 2));
+            r.ReadUInt16(); // option flags
+            var prms = new List<RpcParam>();
+            while (r.BaseStream.Position < r.BaseStream.Length && PeekByte(r) is not (0x80 or 0xFF or 0xFE))
+            {
+                var paramName = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2));
+                var status = r.ReadByte();
+                prms.Add(new RpcParam(paramName, TdsValues.Read(r), (status & 0x01) != 0));
+            }
+            name = Regex.Replace(name, @"^(\[?dbo\]?\.)", "", RegexOptions.IgnoreCase);
+            if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+                Execute(w, (string)prms[0].Value, prms.Skip(2).ToList(), true);
+            else
+                Call(w, name, prms);
+            if (r.BaseStream.Position < r.BaseStream.Length) r.ReadByte(); // batch separator
+        }
+    }
+
+    static byte PeekByte(BinaryReader r)
+    {
+        var next = r.ReadByte();
+        r.BaseStream.Position--;
+        return next;
+    }
+
+    void Execute(TokenWriter w, string sql, List<RpcParam> prms, bool inRpc)
+    {
+        sql = Regex.Replace(sql, @"(\[dbo\]|\bdbo)\.", "", RegexOptions.IgnoreCase);
+        using var cmd = new MySqlCommand(sql, db, tx);
+        foreach (var p in prms) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
+        Run(w, cmd, inRpc, null);
+    }
+
+    void Call(TokenWriter w, string name, List<RpcParam> prms)
+    {
+        using var cmd = new MySqlCommand(name, db, tx) { CommandType = CommandType.StoredProcedure };
+        foreach (var p in prms)
+            cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value).Direction = p.IsOutput ? ParameterDirection.InputOutput : ParameterDirection.Input;
+        Run(w, cmd, true, prms);
+    }
+
+    // Runs the command and writes its result sets; prms (a procedure's) get their output values back.
+    static void Run(TokenWriter w, MySqlCommand cmd, bool inRpc, List<RpcParam> prms)
+    {
+        byte done = inRpc ? (byte)0xFF : (byte)0xFD;
+        try
+        {
+            using (var reader = cmd.ExecuteReader())
+            {
+                do
+                {
+                    if (reader.FieldCount == 0) continue;
+                    var columns = Enumerable.Range(0, reader.FieldCount).Select(i => TdsColumn.For(reader, i)).ToArray();
+                    w.ColumnMetadata(columns);
+                    long rows = 0;
+                    while (reader.Read())
+                    {
+                        w.Row(columns, reader);
+                        rows++;
+                    }
+                    w.Done(done, 0x11, rows);
+                } while (reader.NextResult());
+                if (prms == null) w.Done(done, (ushort)((reader.RecordsAffected >= 0 ? 0x10 : 0) | (inRpc ? 0x01 : 0)), Math.Max(0, reader.RecordsAffected));
+            }
+            if (prms != null)
+            {
+                ushort ordinal = 0;
+                foreach (var p in prms)
+                {
+                    if (p.IsOutput) w.ReturnValue(ordinal, p.Name, cmd.Parameters[p.Name].Value);
+                    ordinal++;
+                }
+                w.ReturnStatus(0);
+            }
+            if (inRpc) w.Done(0xFE, 0, 0);
+        }
+        catch (MySqlException e)
+        {
+            w.Error(e);
+            w.Done(inRpc ? (byte)0xFE : (byte)0xFD, 0x02, 0);
+        }
+    }
+}
+
+// A column of a result set, its TDS type chosen from MariaDB's value type.
+sealed record TdsColumn(string Name, Type Type, byte Scale)
+{
+    public static TdsColumn For(MySqlDataReader reader, int i)
+    {
+        var type = reader.GetFieldType(i);
+        byte scale = 0;
+        if (type == typeof(decimal)) scale = (byte)(reader.GetColumnSchema()[i].NumericScale ?? 0);
+        return new TdsColumn(reader.GetName(i), type, scale);
+    }
+
+    public void WriteTypeInfo(BinaryWriter b)
+    {
+        switch (Type.GetTypeCode(Type))
+        {
+            case TypeCode.Byte: b.Write([(byte)0x26, (byte)1]); break;
+            case TypeCode.SByte: case TypeCode.Int16: b.Write([(byte)0x26, (byte)2]); break;
+            case TypeCode.Int32: case TypeCode.UInt16: b.Write([(byte)0x26, (byte)4]); break;
+            case TypeCode.Int64: case TypeCode.UInt32: case TypeCode.UInt64: b.Write([(byte)0x26, (byte)8]); break;
+            case TypeCode.Boolean: b.Write([(byte)0x68, (byte)1]); break;
+            case TypeCode.DateTime: b.Write([(byte)0x6F, (byte)8]); break;
+            case TypeCode.Single: case TypeCode.Double: b.Write([(byte)0x6D, (byte)8]); break;
+            case TypeCode.Decimal: b.Write([(byte)0x6A, (byte)17, (byte)38, Scale]); break;
+            default:
+                if (Type == typeof(Guid)) b.Write([(byte)0x24, (byte)16]);
+                else if (Type == typeof(byte[])) b.Write([(byte)0xA5, (byte)0xFF, (byte)0xFF]);
+                else { b.Write([(byte)0xE7, (byte)0xFF, (byte)0xFF]); b.Write([0x09, 0x04, 0xD0, 0x00, 0x34]); }
+                break;
+        }
+    }
+
+    public void WriteValue(BinaryWriter b, object value)
+    {
+        var isNull = value == null || value is DBNull;
+        switch (Type.GetTypeCode(Type))
+        {
+            case TypeCode.Byte: case TypeCode.SByte: case TypeCode.Int16: case TypeCode.Int32:
+            case TypeCode.UInt16: case TypeCode.Int64: case TypeCode.UInt32: case TypeCode.UInt64:
+                var size = Type.GetTypeCode(Type) switch { TypeCode.Byte => 1, TypeCode.SByte or TypeCode.Int16 => 2, TypeCode.Int32 or TypeCode.UInt16 => 4, _ => 8 };
+                b.Write((byte)(isNull ? 0 : size));
+                if (isNull) break;
+                var n = Convert.ToInt64(value);
+                if (size == 1) b.Write((byte)n); else if (size == 2) b.Write((short)n); else if (size == 4) b.Write((int)n); else b.Write(n);
+                break;
+            case TypeCode.Boolean: b.Write((byte)(isNull ? 0 : 1)); if (!isNull) b.Write((bool)value); break;
+            case TypeCode.DateTime: b.Write((byte)(isNull ? 0 : 8)); if (!isNull) TdsValues.WriteDateTime(b, (DateTime)value); break;
+            case TypeCode.Single: case TypeCode.Double: b.Write((byte)(isNull ? 0 : 8)); if (!isNull) b.Write(Convert.ToDouble(value)); break;
+            case TypeCode.Decimal:
+                b.Write((byte)(isNull ? 0 : 17));
+                if (isNull) break;
+                var scaled = decimal.Round((decimal)value * (decimal)Math.Pow(10, Scale));
+                b.Write((byte)(scaled < 0 ? 0 : 1));
+                var bits = decimal.GetBits(Math.Abs(scaled));
+                b.Write(bits[0]); b.Write(bits[1]); b.Write(bits[2]); b.Write(0);
+                break;
+            default:
+                if (Type == typeof(Guid)) { b.Write((byte)(isNull ? 0 : 16)); if (!isNull) b.Write(((Guid)value).ToByteArray()); }
+                else TdsValues.WritePlp(b, isNull ? null : value as byte[] ?? Encoding.Unicode.GetBytes(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)));
+                break;
+        }
+    }
+}
+
+static class TdsValues
+{
+    static readonly DateTime Epoch1900 = new(1900, 1, 1);
+
+    public static void WriteDateTime(BinaryWriter b, DateTime value)
+    {
+        var days = (value.Date - Epoch1900).Days;
+        var ticks = (long)Math.Round(value.TimeOfDay.Ticks * 300.0 / TimeSpan.TicksPerSecond);
+        if (ticks >= 300L * 86400) { days++; ticks = 0; }
+        b.Write(days);
+        b.Write((int)ticks);
+    }
+
+    public static void WritePlp(BinaryWriter b, byte[] data)
+    {
+        if (data == null) { b.Write(ulong.MaxValue); return; }
+        b.Write((ulong)data.Length);
+        if (data.Length > 0) { b.Write(data.Length); b.Write(data); }
+        b.Write(0);
+    }
+
+    static byte[] ReadPlp(BinaryReader r)
+    {
+        if (r.ReadUInt64() == ulong.MaxValue) return null;
+        var ms = new MemoryStream();
+        for (int chunk; (chunk = r.ReadInt32()) != 0;) ms.Write(r.ReadBytes(chunk));
+        return ms.ToArray();
+    }
+
+    static DateTime Date(BinaryReader r) => DateTime.MinValue.AddDays(r.ReadByte() | (r.ReadByte() << 8) | (r.ReadByte() << 16));
+
+    static TimeSpan Time(BinaryReader r, int scale, int length)
+    {
+        long units = 0;
+        for (int i = 0; i < length; i++) units |= (long)r.ReadByte() << (8 * i);
+        return TimeSpan.FromTicks(units * (long)Math.Pow(10, 7 - scale));
+    }
+
+    // Reads a parameter's TYPE_INFO and value as SqlClient sends them in an RPC.
+    public static object Read(BinaryReader r)
+    {
+        var type = r.ReadByte();
+        switch (type)
+        {
+            case 0x1F: return null;
+            case 0x30: return (int)r.ReadByte();
+            case 0x32: return r.ReadByte() != 0;
+            case 0x34: return r.ReadInt16();
+            case 0x38: return r.ReadInt32();
+            case 0x7F: return r.ReadInt64();
+            case 0x3B: return r.ReadSingle();
+            case 0x3E: return r.ReadDouble();
+            case 0x3D: return Epoch1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadInt32() * (TimeSpan.TicksPerSecond / 300.0)));
+            case 0x28: return r.ReadByte() == 0 ? null : Date(r);
+        }
+        if (type is 0x29 or 0x2A or 0x2B)
+        {
+            var scale = r.ReadByte();
+            var length = r.ReadByte();
+            if (length == 0) return null;
+            var timeLength = length - (type == 0x29 ? 0 : 3) - (type == 0x2B ? 2 : 0);
+            var time = Time(r, scale, timeLength);
+            if (type == 0x29) return time;
+            var utc = Date(r).Add(time);
+            return type == 0x2A ? utc : utc.AddMinutes(r.ReadInt16());
+        }
+        if (type is 0x26 or 0x68 or 0x24 or 0x6D or 0x6E or 0x6F or 0x6A or 0x6C)
+        {
+            r.ReadByte(); // max length
+            byte scale = 0;
+            if (type is 0x6A or 0x6C) { r.ReadByte(); scale = r.ReadByte(); }
+            var length = r.ReadByte();
+            if (length == 0) return null;
+            switch (type)
+            {
+                case 0x26: return length switch { 1 => (int)r.ReadByte(), 2 => r.ReadInt16(), 4 => r.ReadInt32(), _ => (object)r.ReadInt64() };
+                case 0x68: return r.ReadByte() != 0;
+                case 0x24: return new Guid(r.ReadBytes(16));
+                case 0x6D: return length == 4 ? r.ReadSingle() : r.ReadDouble();
+                case 0x6E: return length == 4 ? r.ReadInt32() / 10000m : (((long)r.ReadInt32() << 32) | r.ReadUInt32()) / 10000m;
+                case 0x6F:
+                    if (length == 4) return Epoch1900.AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16());
+                    return Epoch1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadInt32() * (TimeSpan.TicksPerSecond / 300.0)));
+                default:
+                    var positive = r.ReadByte() == 1;
+                    var magnitude = r.ReadBytes(length - 1);
+                    var words = new int[4];
+                    Buffer.BlockCopy(magnitude, 0, words, 0, Math.Min(12, magnitude.Length));
+                    return new decimal(words[0], words[1], words[2], !positive, scale);
+            }
+        }
+        if (type is 0xE7 or 0xEF or 0xA7 or 0xAF or 0xA5 or 0xAD)
+        {
+            var maxLength = r.ReadUInt16();
+            var isText = type is 0xE7 or 0xEF or 0xA7 or 0xAF;
+            if (isText) r.ReadBytes(5); // collation
+            byte[] data;
+            if (maxLength == 0xFFFF) data = ReadPlp(r);
+            else { var length = r.ReadUInt16(); data = length == 0xFFFF ? null : r.ReadBytes(length); }
+            if (data == null || !isText) return data;
+            return type is 0xE7 or 0xEF ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
+        }
+        throw new NotSupportedException($"TDS parameter type 0x{type:X2} is not served by the stand-in");
+    }
+}
+
+static class W
+{
+    public static byte[] BVarChar(string s) => [(byte)s.Length, .. Encoding.Unicode.GetBytes(s)];
+    public static byte[] UsVarChar(string s) => [(byte)s.Length, (byte)(s.Length >> 8), .. Encoding.Unicode.GetBytes(s)];
+}
+
+// Writes the tokens of a TDS response.
+sealed class TokenWriter
+{
+    readonly MemoryStream ms = new();
+    readonly BinaryWriter b;
+    public TokenWriter() { b = new BinaryWriter(ms); }
+    public byte[] ToArray() { b.Flush(); return ms.ToArray(); }
+
+    public void Token(byte token, byte[] data)
+    {
+        b.Write(token);
+        b.Write((ushort)data.Length);
+        b.Write(data);
+    }
+
+    public void EnvChange(byte type, byte[] newValue, byte[] oldValue) => Token(0xE3, [type, .. newValue, .. oldValue]);
+
+    public void Done(byte token, ushort status, long rows)
+    {
+        b.Write(token);
+        b.Write(status);
+        b.Write((ushort)0xC1);
+        b.Write(rows);
+    }
+
+    public void Error(Exception e) => Error(e is MySqlException m ? m.Number : 50000, e.Message);
+
+    public void Error(int number, string message)
+    {
+        var data = new MemoryStream();
+        var d = new BinaryWriter(data);
+        d.Write(number);
+        d.Write((byte)1);  // state
+        d.Write((byte)16); // class
+        d.Write(W.UsVarChar(message));
+        d.Write(W.BVarChar("stand-in"));
+        d.Write(W.BVarChar(""));
+        d.Write(1);
+        d.Flush();
+        Token(0xAA, data.ToArray());
+    }
+
+    public void ColumnMetadata(TdsColumn[] columns)
+    {
+        b.Write((byte)0x81);
+        b.Write((ushort)columns.Length);
+        foreach (var c in columns)
+        {
+            b.Write(0);              // user type
+            b.Write((ushort)0x0009); // nullable, updatable unknown
+            c.WriteTypeInfo(b);
+            b.Write(W.BVarChar(c.Name));
+        }
+    }
+
+    public void Row(TdsColumn[] columns, MySqlDataReader reader)
+    {
+        b.Write((byte)0xD1);
+        for (int i = 0; i < columns.Length; i++) columns[i].WriteValue(b, reader.GetValue(i));
+    }
+
+    public void ReturnValue(ushort ordinal, string name, object value)
+    {
+        var column = new TdsColumn(name, value == null || value is DBNull ? typeof(string) : value.GetType(), 0);
+        b.Write((byte)0xAC);
+        b.Write(ordinal);
+        b.Write(W.BVarChar(name));
+        b.Write((byte)0x01);
+        b.Write(0);
+        b.Write((ushort)0x0009);
+        column.WriteTypeInfo(b);
+        column.WriteValue(b, value);
+    }
+
+    public void ReturnStatus(int value)
+    {
+        b.Write((byte)0x79);
+        b.Write(value);
+    }
+}
