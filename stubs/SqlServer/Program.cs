@@ -13,6 +13,12 @@ using MySqlConnector;
 
 var port = int.Parse(args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("STANDIN_PORT") ?? "14330");
 var mariaDb = args.Length > 1 ? args[1] : Environment.GetEnvironmentVariable("STANDIN_MARIADB");
+using (var setup = new MySqlConnection(mariaDb))
+{
+    // T-SQL's SCOPE_IDENTITY(), which LINQ to SQL reads after an insert, typed int as in SQL Server
+    setup.Open();
+    new MySqlCommand("CREATE FUNCTION IF NOT EXISTS SCOPE_IDENTITY() RETURNS INT RETURN LAST_INSERT_ID()", setup).ExecuteNonQuery();
+}
 var listener = new TcpListener(IPAddress.Loopback, port);
 listener.Start();
 Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}");
@@ -188,7 +194,13 @@ sealed class TdsSession(TcpClient client, string mariaDb)
 
     void Execute(TokenWriter w, string sql, List<RpcParam> prms, bool inRpc)
     {
+        // T-SQL as LINQ to SQL writes it: schema-qualified names, statements on their own lines
+        // without ';', the identity read back as CONVERT(Int,SCOPE_IDENTITY()), SELECT TOP (n)
         sql = Regex.Replace(sql, @"(\[dbo\]|\bdbo)\.", "", RegexOptions.IgnoreCase);
+        sql = Regex.Replace(sql, @"(?<!\bUNION( ALL)?\s*)\r?\n(?=SELECT\b)", ";\n", RegexOptions.IgnoreCase);
+        sql = Regex.Replace(sql, @"CONVERT\(Int,\s*SCOPE_IDENTITY\(\)\)", "SCOPE_IDENTITY()", RegexOptions.IgnoreCase);
+        if (Regex.Match(sql, @"^SELECT TOP \((\d+)\)", RegexOptions.IgnoreCase) is { Success: true } top) // First(), Take(n)
+            sql = "SELECT" + sql[top.Length..] + "\nLIMIT " + top.Groups[1].Value;
         using var cmd = new MySqlCommand(sql, db, tx);
         foreach (var p in prms) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
         Run(w, cmd, inRpc, null);

@@ -275,7 +275,7 @@ namespace DAL_eVersion
                 dal.AddParameter("@TitreDoc", e_Doc.Titre_Document);
                 dal.AddParameter("@CreeLe", e_Doc.CreeLe_Document);
                 dal.AddParameter("@CreatorID", e_Doc.Creator_Document.AspUser_ID);
-                dal.AddParameter("@StatutDoc", e_Doc.Statut_Document);
+                dal.AddParameter("@StatutDoc", e_Doc.Statut_Document.Id_StatutDoc);
                 dal.AddParameter("@TypeTestID", e_Doc.Document_TypeTest.Id_TypeTest);
 
                 return dal.SelectScalar<int>("sp_Doc_Insert");
@@ -293,7 +293,7 @@ namespace DAL_eVersion
                 dal.AddParameter("@TitreDoc", e_Doc.Titre_Document);
                 dal.AddParameter("@ModifieLe", e_Doc.ModifieLe_Document);
                 dal.AddParameter("@UpdatorID", e_Doc.Updator_Document.AspUser_ID);
-                dal.AddParameter("@StatutDoc", e_Doc.Statut_Document);
+                dal.AddParameter("@StatutDoc", e_Doc.Statut_Document.Id_StatutDoc);
                 dal.AddParameter("@TypeTestID", e_Doc.Document_TypeTest.Id_TypeTest);
                 dal.AddParameter("@TypeSoftID", e_Doc.Document_TypeLogiciel.TypeSoft_ID);
                 dal.AddParameter("@TypeCarte", e_Doc.TypeCarte_Document);
@@ -599,7 +599,7 @@ namespace DAL_eVersion
             return new ReleaseEnt
             {
                 Id_Release = GetValueOrDefault<int>(p_reader["Id_Release"]),
-                Titre_Release = p_reader["VersionSystem_Document"].ToString(),
+                Titre_Release = p_reader["Titre_Release"].ToString(),
                 CreeLe_Release = GetValueOrDefault<DateTime>(p_reader["CreeLe_Release"]),
                 Creator_Release = new AspNetUserEnt
                 {
@@ -624,7 +624,7 @@ namespace DAL_eVersion
                 },
                 APropos_Release = p_reader["APropos_Release"].ToString(),
                 ResolBug_Release = p_reader["ResolBug_Release"].ToString(),
-                VersionCorresp_Release = p_reader["ResolBug_Release"].ToString(),
+                VersionCorresp_Release = p_reader["VersionCorresp_Release"].ToString(),
                 RapportTest_Release = p_reader["RapportTest_Release"].ToString(),
                 CommentConclu_Release = p_reader["CommentConclu_Release"].ToString(),
                 Conclusion_Release = new ConclusionEnt
@@ -632,7 +632,7 @@ namespace DAL_eVersion
                     Id_Conclusion = GetValueOrDefault<int>(p_reader["Id_Conclusion"]),
                     Nom_Conclusion = p_reader["Nom_Conclusion"].ToString(),
 
-                    IsVisible_Conclusion = GetValueOrDefault<bool>(p_reader["IsVisible_VersionInit"])
+                    IsVisible_Conclusion = GetValueOrDefault<bool>(p_reader["IsVisible_Conclusion"])
                 },
 
                 IsVisible_Release = GetValueOrDefault<bool>(p_reader["IsVisible_Release"])
@@ -1157,6 +1157,7 @@ namespace DAL_eVersion
             using (GenericDal dal = new GenericDal("eVersionDBConnectionString"))
             {
                 //On assigne les paramètres
+                dal.AddParameter("@Id_VersionInit", e_VersionInit.Id_VersionInit);
                 dal.AddParameter("@Titre_VersionInit", e_VersionInit.Titre_VersionInit);
                 dal.AddParameter("@ModifieLe_VersionInit", e_VersionInit.ModifieLe_VersionInit);
                 dal.AddParameter("@Updator_VersionInit", e_VersionInit.Updator_VersionInit.AspUser_ID);
