@@ -15,7 +15,8 @@ CREATE TABLE aspnet_Applications (
   ApplicationName VARCHAR(256) NOT NULL,
   LoweredApplicationName VARCHAR(256) NOT NULL,
   ApplicationId CHAR(36) NOT NULL PRIMARY KEY,
-  Description VARCHAR(256)
+  Description VARCHAR(256),
+  UNIQUE KEY (LoweredApplicationName)
 );;
 
 CREATE TABLE aspnet_Users (
@@ -40,6 +41,22 @@ CREATE TABLE aspnet_UsersInRoles (
   UserId CHAR(36) NOT NULL,
   RoleId CHAR(36) NOT NULL,
   PRIMARY KEY (UserId, RoleId)
+);;
+
+CREATE TABLE aspnet_Profile (
+  UserId CHAR(36) NOT NULL PRIMARY KEY,
+  PropertyNames LONGTEXT NOT NULL,
+  PropertyValuesString LONGTEXT NOT NULL,
+  PropertyValuesBinary LONGBLOB NOT NULL,
+  LastUpdatedDate DATETIME(3) NOT NULL
+);;
+
+-- the ASP.NET features whose schema this database holds
+CREATE TABLE aspnet_SchemaVersions (
+  Feature VARCHAR(128) NOT NULL,
+  CompatibleSchemaVersion VARCHAR(128) NOT NULL,
+  IsCurrentVersion BOOLEAN NOT NULL,
+  PRIMARY KEY (Feature, CompatibleSchemaVersion)
 );;
 
 CREATE TABLE Usertable (
@@ -968,3 +985,6 @@ INSERT INTO t_Country (Id_Country, Code_Country, fr_Country, en_Country) VALUES
 (247, 'ZA', 'Afrique du Sud', 'South Africa'),
 (248, 'ZM', 'Zambie', 'Zambia'),
 (249, 'ZW', 'Zimbabwe', 'Zimbabwe');
+
+INSERT INTO aspnet_SchemaVersions (Feature, CompatibleSchemaVersion, IsCurrentVersion) VALUES
+('common', '1', 1), ('membership', '1', 1), ('profile', '1', 1), ('role manager', '1', 1);

@@ -82,8 +82,9 @@ namespace eVersion.Example
             {
                 cnx.Open();
                 var appId = Guid.NewGuid();
-                new SqlCommand("INSERT INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) VALUES ('eVersion', 'eversion', @app);" +
-                    "INSERT INTO aspnet_Users (ApplicationId, UserId, UserName, LoweredUserName, IsAnonymous, LastActivityDate) VALUES (@app, @id, @name, LOWER(@name), 0, NOW());" +
+                new SqlCommand("INSERT IGNORE INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) VALUES ('eVersion', 'eversion', @app);" +
+                    "INSERT INTO aspnet_Users (ApplicationId, UserId, UserName, LoweredUserName, IsAnonymous, LastActivityDate) " +
+                    "SELECT a.ApplicationId, @id, @name, LOWER(@name), 0, NOW() FROM aspnet_Applications a WHERE a.LoweredApplicationName = 'eversion';" +
                     "INSERT INTO Usertable (Username, Email, UserId) VALUES (@name, 'ada@example.com', @id)", cnx)
                 { Parameters = { new SqlParameter("@app", appId), new SqlParameter("@id", id), new SqlParameter("@name", p_name) } }.ExecuteNonQuery();
             }

@@ -24,7 +24,7 @@ namespace eVersion.Tests
 
         static TestDb()
         {
-            Exec("INSERT IGNORE INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) VALUES ('/', '/', @p0)", ApplicationId);
+            Exec("INSERT IGNORE INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) VALUES ('eVersion tests', 'eversion tests', @p0)", ApplicationId);
         }
 
         internal static string Unique(string p_prefix)

@@ -211,6 +211,8 @@ sealed class TdsSession(TcpClient client, string mariaDb)
         using var cmd = new MySqlCommand(name, db, tx) { CommandType = CommandType.StoredProcedure };
         foreach (var p in prms)
             cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value).Direction = p.IsOutput ? ParameterDirection.InputOutput : ParameterDirection.Input;
+        // the return status: the procedure's OUT parameter ReturnValue where it has one (MySqlConnector skips it otherwise)
+        cmd.Parameters.Add(new MySqlParameter("ReturnValue", DBNull.Value) { Direction = ParameterDirection.Output });
         Run(w, cmd, true, prms);
     }
 
@@ -245,7 +247,7 @@ sealed class TdsSession(TcpClient client, string mariaDb)
                     if (p.IsOutput) w.ReturnValue(ordinal, p.Name, cmd.Parameters[p.Name].Value);
                     ordinal++;
                 }
-                w.ReturnStatus(0);
+                w.ReturnStatus(cmd.Parameters["ReturnValue"].Value is { } status and not DBNull ? Convert.ToInt32(status) : 0);
             }
             if (inRpc) w.Done(0xFE, 0, 0);
         }
