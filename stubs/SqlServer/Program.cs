@@ -28,12 +28,11 @@ while (true)
     _ = Task.Run(() => new TdsSession(client, mariaDb).Run());
 }
 
-sealed record RpcParam(string Name, object Value, bool IsOutput);
+sealed record RpcParam(string Name, object Value);
 
 sealed class TdsSession(TcpClient client, string mariaDb)
 {
     const int PacketSize = 4096;
-    static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34];
     readonly Stream stream = client.GetStream();
     MySqlConnection db;
     MySqlTransaction tx;
@@ -96,18 +95,16 @@ sealed class TdsSession(TcpClient client, string mariaDb)
         {
             case 0x12: Send(0x04, PreLoginResponse()); return;
             case 0x10: await Login(w); break;
-            case 0x01: // SQL batch
-                Execute(w, Encoding.Unicode.GetString(data, AllHeadersLength(data), data.Length - AllHeadersLength(data)), [], false);
-                break;
-            case 0x03: Rpc(w, new BinaryReader(new MemoryStream(data, AllHeadersLength(data), data.Length - AllHeadersLength(data)))); break;
-            case 0x0E: Transaction(w, new BinaryReader(new MemoryStream(data, AllHeadersLength(data), data.Length - AllHeadersLength(data)))); break;
+            case 0x01: Execute(w, Encoding.Unicode.GetString(AfterAllHeaders(data)), [], false); break; // SQL batch
+            case 0x03: Rpc(w, new BinaryReader(new MemoryStream(AfterAllHeaders(data)))); break;
+            case 0x0E: Transaction(w, new BinaryReader(new MemoryStream(AfterAllHeaders(data)))); break;
             case 0x06: w.Done(0xFD, 0x20, 0); break; // attention
             default: w.Error(0, $"TDS message type {type} is not served by the stand-in"); w.Done(0xFD, 0x02, 0); break;
         }
         Send(0x04, w.ToArray());
     }
 
-    static int AllHeadersLength(byte[] data) => data.Length >= 4 ? BitConverter.ToInt32(data, 0) : 0;
+    static byte[] AfterAllHeaders(byte[] data) => data[BitConverter.ToInt32(data, 0)..];
 
     static byte[] PreLoginResponse()
     {
@@ -129,7 +126,7 @@ sealed class TdsSession(TcpClient client, string mariaDb)
         await db.OpenAsync();
         using (var mode = new MySqlCommand("SET SESSION sql_mode = 'MSSQL,STRICT_TRANS_TABLES'", db)) mode.ExecuteNonQuery();
         w.EnvChange(1, W.BVarChar(db.Database), W.BVarChar("master"));
-        w.EnvChange(7, [5, .. Collation], [0]);
+        w.EnvChange(7, [5, .. W.Collation], [0]);
         w.EnvChange(2, W.BVarChar("us_english"), W.BVarChar(""));
         var ack = new MemoryStream();
         ack.Write([0x01, 0x74, 0x00, 0x00, 0x04]);
@@ -173,8 +170,8 @@ sealed class TdsSession(TcpClient client, string mariaDb)
             while (r.BaseStream.Position < r.BaseStream.Length && PeekByte(r) is not (0x80 or 0xFF or 0xFE))
             {
                 var paramName = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2));
-                var status = r.ReadByte();
-                prms.Add(new RpcParam(paramName, TdsValues.Read(r), (status & 0x01) != 0));
+                r.ReadByte(); // status flags
+                prms.Add(new RpcParam(paramName, TdsValues.Read(r)));
             }
             name = Regex.Replace(name, @"^(\[?dbo\]?\.)", "", RegexOptions.IgnoreCase);
             if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
@@ -203,21 +200,20 @@ sealed class TdsSession(TcpClient client, string mariaDb)
             sql = "SELECT" + sql[top.Length..] + "\nLIMIT " + top.Groups[1].Value;
         using var cmd = new MySqlCommand(sql, db, tx);
         foreach (var p in prms) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
-        Run(w, cmd, inRpc, null);
+        Run(w, cmd, inRpc, false);
     }
 
     void Call(TokenWriter w, string name, List<RpcParam> prms)
     {
         using var cmd = new MySqlCommand(name, db, tx) { CommandType = CommandType.StoredProcedure };
-        foreach (var p in prms)
-            cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value).Direction = p.IsOutput ? ParameterDirection.InputOutput : ParameterDirection.Input;
+        foreach (var p in prms) cmd.Parameters.AddWithValue(p.Name, p.Value ?? DBNull.Value);
         // the return status: the procedure's OUT parameter ReturnValue where it has one (MySqlConnector skips it otherwise)
         cmd.Parameters.Add(new MySqlParameter("ReturnValue", DBNull.Value) { Direction = ParameterDirection.Output });
-        Run(w, cmd, true, prms);
+        Run(w, cmd, true, true);
     }
 
-    // Runs the command and writes its result sets; prms (a procedure's) get their output values back.
-    static void Run(TokenWriter w, MySqlCommand cmd, bool inRpc, List<RpcParam> prms)
+    // Runs the command and writes its result sets, then a procedure's return status.
+    static void Run(TokenWriter w, MySqlCommand cmd, bool inRpc, bool isProcedure)
     {
         byte done = inRpc ? (byte)0xFF : (byte)0xFD;
         try
@@ -237,21 +233,13 @@ sealed class TdsSession(TcpClient client, string mariaDb)
                     }
                     w.Done(done, 0x11, rows);
                 } while (reader.NextResult());
-                if (prms == null) w.Done(done, (ushort)((reader.RecordsAffected >= 0 ? 0x10 : 0) | (inRpc ? 0x01 : 0)), Math.Max(0, reader.RecordsAffected));
+                if (!isProcedure) w.Done(done, (ushort)((reader.RecordsAffected >= 0 ? 0x10 : 0) | (inRpc ? 0x01 : 0)), Math.Max(0, reader.RecordsAffected));
             }
-            if (prms != null)
-            {
-                ushort ordinal = 0;
-                foreach (var p in prms)
-                {
-                    if (p.IsOutput) w.ReturnValue(ordinal, p.Name, cmd.Parameters[p.Name].Value);
-                    ordinal++;
-                }
+            if (isProcedure)
                 w.ReturnStatus(cmd.Parameters["ReturnValue"].Value is { } status and not DBNull ? Convert.ToInt32(status) : 0);
-            }
             if (inRpc) w.Done(0xFE, 0, 0);
         }
-        catch (MySqlException e)
+        catch (Exception e)
         {
             w.Error(e);
             w.Done(inRpc ? (byte)0xFE : (byte)0xFD, 0x02, 0);
@@ -285,7 +273,7 @@ sealed record TdsColumn(string Name, Type Type, byte Scale)
             default:
                 if (Type == typeof(Guid)) b.Write([(byte)0x24, (byte)16]);
                 else if (Type == typeof(byte[])) b.Write([(byte)0xA5, (byte)0xFF, (byte)0xFF]);
-                else { b.Write([(byte)0xE7, (byte)0xFF, (byte)0xFF]); b.Write([0x09, 0x04, 0xD0, 0x00, 0x34]); }
+                else { b.Write([(byte)0xE7, (byte)0xFF, (byte)0xFF]); b.Write(W.Collation); }
                 break;
         }
     }
@@ -351,14 +339,7 @@ static class TdsValues
         return ms.ToArray();
     }
 
-    static DateTime Date(BinaryReader r) => DateTime.MinValue.AddDays(r.ReadByte() | (r.ReadByte() << 8) | (r.ReadByte() << 16));
-
-    static TimeSpan Time(BinaryReader r, int scale, int length)
-    {
-        long units = 0;
-        for (int i = 0; i < length; i++) units |= (long)r.ReadByte() << (8 * i);
-        return TimeSpan.FromTicks(units * (long)Math.Pow(10, 7 - scale));
-    }
+    static DateTime ReadDateTime(BinaryReader r) => Epoch1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadInt32() * (TimeSpan.TicksPerSecond / 300.0)));
 
     // Reads a parameter's TYPE_INFO and value as SqlClient sends them in an RPC.
     public static object Read(BinaryReader r)
@@ -374,21 +355,9 @@ static class TdsValues
             case 0x7F: return r.ReadInt64();
             case 0x3B: return r.ReadSingle();
             case 0x3E: return r.ReadDouble();
-            case 0x3D: return Epoch1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadInt32() * (TimeSpan.TicksPerSecond / 300.0)));
-            case 0x28: return r.ReadByte() == 0 ? null : Date(r);
+            case 0x3D: return ReadDateTime(r);
         }
-        if (type is 0x29 or 0x2A or 0x2B)
-        {
-            var scale = r.ReadByte();
-            var length = r.ReadByte();
-            if (length == 0) return null;
-            var timeLength = length - (type == 0x29 ? 0 : 3) - (type == 0x2B ? 2 : 0);
-            var time = Time(r, scale, timeLength);
-            if (type == 0x29) return time;
-            var utc = Date(r).Add(time);
-            return type == 0x2A ? utc : utc.AddMinutes(r.ReadInt16());
-        }
-        if (type is 0x26 or 0x68 or 0x24 or 0x6D or 0x6E or 0x6F or 0x6A or 0x6C)
+        if (type is 0x26 or 0x68 or 0x24 or 0x6D or 0x6F or 0x6A or 0x6C)
         {
             r.ReadByte(); // max length
             byte scale = 0;
@@ -401,10 +370,7 @@ static class TdsValues
                 case 0x68: return r.ReadByte() != 0;
                 case 0x24: return new Guid(r.ReadBytes(16));
                 case 0x6D: return length == 4 ? r.ReadSingle() : r.ReadDouble();
-                case 0x6E: return length == 4 ? r.ReadInt32() / 10000m : (((long)r.ReadInt32() << 32) | r.ReadUInt32()) / 10000m;
-                case 0x6F:
-                    if (length == 4) return Epoch1900.AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16());
-                    return Epoch1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadInt32() * (TimeSpan.TicksPerSecond / 300.0)));
+                case 0x6F: return ReadDateTime(r);
                 default:
                     var positive = r.ReadByte() == 1;
                     var magnitude = r.ReadBytes(length - 1);
@@ -430,6 +396,7 @@ static class TdsValues
 
 static class W
 {
+    public static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34]; // SQL_Latin1_General_CP1_CI_AS
     public static byte[] BVarChar(string s) => [(byte)s.Length, .. Encoding.Unicode.GetBytes(s)];
     public static byte[] UsVarChar(string s) => [(byte)s.Length, (byte)(s.Length >> 8), .. Encoding.Unicode.GetBytes(s)];
 }
@@ -493,19 +460,6 @@ sealed class TokenWriter
     {
         b.Write((byte)0xD1);
         for (int i = 0; i < columns.Length; i++) columns[i].WriteValue(b, reader.GetValue(i));
-    }
-
-    public void ReturnValue(ushort ordinal, string name, object value)
-    {
-        var column = new TdsColumn(name, value == null || value is DBNull ? typeof(string) : value.GetType(), 0);
-        b.Write((byte)0xAC);
-        b.Write(ordinal);
-        b.Write(W.BVarChar(name));
-        b.Write((byte)0x01);
-        b.Write(0);
-        b.Write((ushort)0x0009);
-        column.WriteTypeInfo(b);
-        column.WriteValue(b, value);
     }
 
     public void ReturnStatus(int value)

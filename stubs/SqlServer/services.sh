@@ -40,7 +40,7 @@ start() {
   local sql="mariadb --socket=$run/mysqld.sock -uroot"
   $sql -e "CREATE DATABASE eVersionDB CHARACTER SET utf8mb4;
            CREATE USER eversion@'127.0.0.1' IDENTIFIED BY 'eversion';
-           GRANT ALL ON eVersionDB.* TO eversion@'127.0.0.1'; GRANT SELECT ON mysql.proc TO eversion@'127.0.0.1';"
+           GRANT ALL ON eVersionDB.* TO eversion@'127.0.0.1';"
   $sql eVersionDB < "$root/Database/eVersionDB.sql"
   [ ! -f "$here/aspnet.sql" ] || $sql eVersionDB < "$here/aspnet.sql"
   dotnet build "$here/SqlServerStandIn.csproj" -c Release -nologo -v q -o "$run/standin" >"$run/build.log"
