@@ -341,27 +341,14 @@ static class TdsValues
 
     static DateTime ReadDateTime(BinaryReader r) => Epoch1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadInt32() * (TimeSpan.TicksPerSecond / 300.0)));
 
-    // Reads a parameter's TYPE_INFO and value as SqlClient sends them in an RPC.
+    // Reads a parameter's TYPE_INFO and value as SqlClient sends them in an RPC: int, bit,
+    // uniqueidentifier, datetime (a null as length 0), nvarchar and varbinary (max or not).
     public static object Read(BinaryReader r)
     {
         var type = r.ReadByte();
-        switch (type)
-        {
-            case 0x1F: return null;
-            case 0x30: return (int)r.ReadByte();
-            case 0x32: return r.ReadByte() != 0;
-            case 0x34: return r.ReadInt16();
-            case 0x38: return r.ReadInt32();
-            case 0x7F: return r.ReadInt64();
-            case 0x3B: return r.ReadSingle();
-            case 0x3E: return r.ReadDouble();
-            case 0x3D: return ReadDateTime(r);
-        }
-        if (type is 0x26 or 0x68 or 0x24 or 0x6D or 0x6F or 0x6A or 0x6C)
+        if (type is 0x26 or 0x68 or 0x24 or 0x6F)
         {
             r.ReadByte(); // max length
-            byte scale = 0;
-            if (type is 0x6A or 0x6C) { r.ReadByte(); scale = r.ReadByte(); }
             var length = r.ReadByte();
             if (length == 0) return null;
             switch (type)
@@ -369,26 +356,17 @@ static class TdsValues
                 case 0x26: return length switch { 1 => (int)r.ReadByte(), 2 => r.ReadInt16(), 4 => r.ReadInt32(), _ => (object)r.ReadInt64() };
                 case 0x68: return r.ReadByte() != 0;
                 case 0x24: return new Guid(r.ReadBytes(16));
-                case 0x6D: return length == 4 ? r.ReadSingle() : r.ReadDouble();
-                case 0x6F: return ReadDateTime(r);
-                default:
-                    var positive = r.ReadByte() == 1;
-                    var magnitude = r.ReadBytes(length - 1);
-                    var words = new int[4];
-                    Buffer.BlockCopy(magnitude, 0, words, 0, Math.Min(12, magnitude.Length));
-                    return new decimal(words[0], words[1], words[2], !positive, scale);
+                default: return ReadDateTime(r);
             }
         }
-        if (type is 0xE7 or 0xEF or 0xA7 or 0xAF or 0xA5 or 0xAD)
+        if (type is 0xE7 or 0xA5)
         {
             var maxLength = r.ReadUInt16();
-            var isText = type is 0xE7 or 0xEF or 0xA7 or 0xAF;
-            if (isText) r.ReadBytes(5); // collation
+            if (type == 0xE7) r.ReadBytes(5); // collation
             byte[] data;
             if (maxLength == 0xFFFF) data = ReadPlp(r);
             else { var length = r.ReadUInt16(); data = length == 0xFFFF ? null : r.ReadBytes(length); }
-            if (data == null || !isText) return data;
-            return type is 0xE7 or 0xEF ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
+            return data == null || type == 0xA5 ? data : Encoding.Unicode.GetString(data);
         }
         throw new NotSupportedException($"TDS parameter type 0x{type:X2} is not served by the stand-in");
     }
