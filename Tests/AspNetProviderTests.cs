@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Principal;
 using System.Web;
-using System.Web.Security;
 using DAL_eVersion;
 using EL_eVersion;
 using Xunit;
@@ -42,8 +41,8 @@ namespace eVersion.Tests
         {
             var admin = TestDb.Unique("Admin");
             var reader = TestDb.Unique("Reader");
-            Roles.CreateRole(admin);
-            Roles.CreateRole(reader);
+            TestDb.NewRole(admin);
+            TestDb.NewRole(reader);
 
             var roles = new ADRolesContext().GetRoles.Cast<string>().ToList();
             Assert.Contains(admin, roles);

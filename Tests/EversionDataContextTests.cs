@@ -27,6 +27,18 @@ namespace eVersion.Tests
             Assert.Contains(BizEversion.SelectAll_FilesByReleaseID(made.Release2), f => f.Id_File == file.Id_File);
             var release = BizEversion.SelectAll_Documents().Single(d => d.Id_Document == made.Id).ListReleases.Single(r => r.Id_Release == made.Release2);
             Assert.Contains(release.ListFilesRelease, f => f.Id_File == file.Id_File && f.FileName_File == "r2-patch.zip");
+
+            using (var db = TestDocument.Context())
+            {
+                Assert.Equal(BizEversion.SelectAll_Country().Count, db.t_Country.Count());
+                Assert.Equal(6, db.t_File.Count(f => f.File_IdDocument == made.Id));
+                Assert.Equal(BizEversion.SelectAll_FilesByReleaseID(made.Release2).Sum(f => f.Id_File), db.t_File.Where(f => f.File_IdRelease == made.Release2).Sum(f => f.Id_File));
+                db.t_File.Single(f => f.Id_File == file.Id_File).FileName_File = "r2-fixed.zip";
+                db.t_File.DeleteOnSubmit(db.t_File.Single(f => f.FileName_File == "r1-notes.txt" && f.File_IdRelease == made.Release1));
+                db.SubmitChanges();
+            }
+            Assert.Equal("r2-fixed.zip", BizEversion.SelectAll_FilesByReleaseID(made.Release2).Single(f => f.Id_File == file.Id_File).FileName_File);
+            Assert.Equal(new[] { "r1.zip" }, BizEversion.SelectAll_FilesByReleaseID(made.Release1).Select(f => f.FileName_File));
         }
     }
 }

@@ -5,7 +5,8 @@ using System.Data.SqlClient;
 namespace eVersion.Tests
 {
     // The tests' own setup: rows that nothing in the code adds (ASP.NET application, users, roles,
-    // Usertable), written straight into eVersionDB through the stand-in.
+    // Usertable), written straight into eVersionDB through the stand-in. The application is the
+    // role and profile providers' ("/", as in App.config).
     internal static class TestDb
     {
         internal static readonly Guid ApplicationId = new Guid("6d0e1a2b-0000-4000-8000-00000000e001");
@@ -24,7 +25,8 @@ namespace eVersion.Tests
 
         static TestDb()
         {
-            Exec("INSERT IGNORE INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) VALUES ('eVersion tests', 'eversion tests', @p0)", ApplicationId);
+            Exec("INSERT INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) SELECT '/', '/', @p0 " +
+                "WHERE NOT EXISTS (SELECT 1 FROM aspnet_Applications WHERE LoweredApplicationName = '/')", ApplicationId);
         }
 
         internal static string Unique(string p_prefix)

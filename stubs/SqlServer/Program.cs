@@ -98,7 +98,6 @@ sealed class TdsSession(TcpClient client, string mariaDb)
             case 0x01: Execute(w, Encoding.Unicode.GetString(AfterAllHeaders(data)), [], false); break; // SQL batch
             case 0x03: Rpc(w, new BinaryReader(new MemoryStream(AfterAllHeaders(data)))); break;
             case 0x0E: Transaction(w, new BinaryReader(new MemoryStream(AfterAllHeaders(data)))); break;
-            case 0x06: w.Done(0xFD, 0x20, 0); break; // attention
             default: w.Error(0, $"TDS message type {type} is not served by the stand-in"); w.Done(0xFD, 0x02, 0); break;
         }
         Send(0x04, w.ToArray());
@@ -233,7 +232,7 @@ sealed class TdsSession(TcpClient client, string mariaDb)
                     }
                     w.Done(done, 0x11, rows);
                 } while (reader.NextResult());
-                if (!isProcedure) w.Done(done, (ushort)((reader.RecordsAffected >= 0 ? 0x10 : 0) | (inRpc ? 0x01 : 0)), Math.Max(0, reader.RecordsAffected));
+                if (!isProcedure) w.Done(done, (ushort)((reader.RecordsAffected >= 0 ? 0x10 : 0) | (inRpc ? 0x01 : 0)), Math.Max(0, reader.RecordsAffected), TokenWriter.Changed);
             }
             if (isProcedure)
                 w.ReturnStatus(cmd.Parameters["ReturnValue"].Value is { } status and not DBNull ? Convert.ToInt32(status) : 0);
@@ -247,29 +246,20 @@ sealed class TdsSession(TcpClient client, string mariaDb)
     }
 }
 
-// A column of a result set, its TDS type chosen from MariaDB's value type.
-sealed record TdsColumn(string Name, Type Type, byte Scale)
+// A column of a result set, its TDS type chosen from MariaDB's value type: eVersionDB's int, bit,
+// datetime, uniqueidentifier, nvarchar and varbinary. MariaDB types COUNT as BIGINT and the SUM of an
+// int column as DECIMAL, where SQL Server types both int: those go as int.
+sealed record TdsColumn(string Name, Type Type)
 {
-    public static TdsColumn For(MySqlDataReader reader, int i)
-    {
-        var type = reader.GetFieldType(i);
-        byte scale = 0;
-        if (type == typeof(decimal)) scale = (byte)(reader.GetColumnSchema()[i].NumericScale ?? 0);
-        return new TdsColumn(reader.GetName(i), type, scale);
-    }
+    public static TdsColumn For(MySqlDataReader reader, int i) => new(reader.GetName(i), reader.GetFieldType(i));
 
     public void WriteTypeInfo(BinaryWriter b)
     {
         switch (Type.GetTypeCode(Type))
         {
-            case TypeCode.Byte: b.Write([(byte)0x26, (byte)1]); break;
-            case TypeCode.SByte: case TypeCode.Int16: b.Write([(byte)0x26, (byte)2]); break;
-            case TypeCode.Int32: case TypeCode.UInt16: b.Write([(byte)0x26, (byte)4]); break;
-            case TypeCode.Int64: case TypeCode.UInt32: case TypeCode.UInt64: b.Write([(byte)0x26, (byte)8]); break;
+            case TypeCode.Int32: case TypeCode.Int64: case TypeCode.Decimal: b.Write([(byte)0x26, (byte)4]); break;
             case TypeCode.Boolean: b.Write([(byte)0x68, (byte)1]); break;
             case TypeCode.DateTime: b.Write([(byte)0x6F, (byte)8]); break;
-            case TypeCode.Single: case TypeCode.Double: b.Write([(byte)0x6D, (byte)8]); break;
-            case TypeCode.Decimal: b.Write([(byte)0x6A, (byte)17, (byte)38, Scale]); break;
             default:
                 if (Type == typeof(Guid)) b.Write([(byte)0x24, (byte)16]);
                 else if (Type == typeof(byte[])) b.Write([(byte)0xA5, (byte)0xFF, (byte)0xFF]);
@@ -283,25 +273,9 @@ sealed record TdsColumn(string Name, Type Type, byte Scale)
         var isNull = value == null || value is DBNull;
         switch (Type.GetTypeCode(Type))
         {
-            case TypeCode.Byte: case TypeCode.SByte: case TypeCode.Int16: case TypeCode.Int32:
-            case TypeCode.UInt16: case TypeCode.Int64: case TypeCode.UInt32: case TypeCode.UInt64:
-                var size = Type.GetTypeCode(Type) switch { TypeCode.Byte => 1, TypeCode.SByte or TypeCode.Int16 => 2, TypeCode.Int32 or TypeCode.UInt16 => 4, _ => 8 };
-                b.Write((byte)(isNull ? 0 : size));
-                if (isNull) break;
-                var n = Convert.ToInt64(value);
-                if (size == 1) b.Write((byte)n); else if (size == 2) b.Write((short)n); else if (size == 4) b.Write((int)n); else b.Write(n);
-                break;
+            case TypeCode.Int32: case TypeCode.Int64: case TypeCode.Decimal: b.Write((byte)(isNull ? 0 : 4)); if (!isNull) b.Write(Convert.ToInt32(value)); break;
             case TypeCode.Boolean: b.Write((byte)(isNull ? 0 : 1)); if (!isNull) b.Write((bool)value); break;
             case TypeCode.DateTime: b.Write((byte)(isNull ? 0 : 8)); if (!isNull) TdsValues.WriteDateTime(b, (DateTime)value); break;
-            case TypeCode.Single: case TypeCode.Double: b.Write((byte)(isNull ? 0 : 8)); if (!isNull) b.Write(Convert.ToDouble(value)); break;
-            case TypeCode.Decimal:
-                b.Write((byte)(isNull ? 0 : 17));
-                if (isNull) break;
-                var scaled = decimal.Round((decimal)value * (decimal)Math.Pow(10, Scale));
-                b.Write((byte)(scaled < 0 ? 0 : 1));
-                var bits = decimal.GetBits(Math.Abs(scaled));
-                b.Write(bits[0]); b.Write(bits[1]); b.Write(bits[2]); b.Write(0);
-                break;
             default:
                 if (Type == typeof(Guid)) { b.Write((byte)(isNull ? 0 : 16)); if (!isNull) b.Write(((Guid)value).ToByteArray()); }
                 else TdsValues.WritePlp(b, isNull ? null : value as byte[] ?? Encoding.Unicode.GetBytes(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)));
@@ -396,11 +370,15 @@ sealed class TokenWriter
 
     public void EnvChange(byte type, byte[] newValue, byte[] oldValue) => Token(0xE3, [type, .. newValue, .. oldValue]);
 
-    public void Done(byte token, ushort status, long rows)
+    // A DONE's current command: SELECT (0xC1) after a result set; after INSERT, UPDATE or DELETE statements
+    // another one (UPDATE's), or SqlClient does not count the rows they changed.
+    public const ushort Select = 0xC1, Changed = 0xC5;
+
+    public void Done(byte token, ushort status, long rows, ushort command = Select)
     {
         b.Write(token);
         b.Write(status);
-        b.Write((ushort)0xC1);
+        b.Write(command);
         b.Write(rows);
     }
 

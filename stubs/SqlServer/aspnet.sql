@@ -1,6 +1,6 @@
 -- Stand-in for ASP.NET's own SQL schema (aspnet_regsql's procedures), not the project's code: only
 -- the procedures that Mono's SqlRoleProvider and SqlProfileProvider call for ADRolesContext.GetRoles
--- (and Roles.CreateRole) and UserProfile, in MariaDB's dialect, working on the aspnet_* tables of
+-- and UserProfile, in MariaDB's dialect, working on the aspnet_* tables of
 -- Database/eVersionDB.sql. A procedure's return value is its OUT parameter ReturnValue, which the
 -- SQL Server stand-in sends back as the return status. Loaded after the schema by services.sh.
 DELIMITER ;;
@@ -16,18 +16,6 @@ BEGIN
     SET ApplicationId = UUID();
     INSERT INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId)
       VALUES (ApplicationName, LOWER(ApplicationName), ApplicationId);
-  END IF;
-END;;
-
-CREATE PROCEDURE aspnet_Roles_CreateRole(ApplicationName VARCHAR(256), RoleName VARCHAR(256), OUT ReturnValue INT)
-BEGIN
-  DECLARE AppId CHAR(36);
-  CALL aspnet_Applications_CreateApplication(ApplicationName, AppId);
-  IF EXISTS (SELECT 1 FROM aspnet_Roles r WHERE r.ApplicationId = AppId AND r.LoweredRoleName = LOWER(RoleName)) THEN
-    SET ReturnValue = 1;
-  ELSE
-    INSERT INTO aspnet_Roles (ApplicationId, RoleId, RoleName, LoweredRoleName) VALUES (AppId, UUID(), RoleName, LOWER(RoleName));
-    SET ReturnValue = 0;
   END IF;
 END;;
 
