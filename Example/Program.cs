@@ -82,11 +82,12 @@ namespace eVersion.Example
             {
                 cnx.Open();
                 var appId = Guid.NewGuid();
-                new SqlCommand("INSERT IGNORE INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) VALUES ('eVersion', 'eversion', @app);" +
+                new SqlCommand("INSERT INTO aspnet_Applications (ApplicationName, LoweredApplicationName, ApplicationId) SELECT 'eVersion', 'eversion', @app " +
+                    "WHERE NOT EXISTS (SELECT 1 FROM aspnet_Applications WHERE LoweredApplicationName = 'eversion');" +
                     "INSERT INTO aspnet_Users (ApplicationId, UserId, UserName, LoweredUserName, IsAnonymous, LastActivityDate) " +
-                    "SELECT a.ApplicationId, @id, @name, LOWER(@name), 0, NOW() FROM aspnet_Applications a WHERE a.LoweredApplicationName = 'eversion';" +
+                    "SELECT a.ApplicationId, @id, @name, LOWER(@name), 0, @now FROM aspnet_Applications a WHERE a.LoweredApplicationName = 'eversion';" +
                     "INSERT INTO Usertable (Username, Email, UserId) VALUES (@name, 'ada@example.com', @id)", cnx)
-                { Parameters = { new SqlParameter("@app", appId), new SqlParameter("@id", id), new SqlParameter("@name", p_name) } }.ExecuteNonQuery();
+                { Parameters = { new SqlParameter("@app", appId), new SqlParameter("@id", id), new SqlParameter("@name", p_name), new SqlParameter("@now", DateTime.Now) } }.ExecuteNonQuery();
             }
             return id;
         }

@@ -221,13 +221,20 @@ namespace eVersion.Tests
         public void RefusedCall_GivesTheEmptyValueAndRaisesErrorEventWithTheSqlException()
         {
             int id = -1;
-            var errors = GenericDalTests.Errors(() => id = BizEversion.TypeSofts_Insert(new TypeSoftEnt { TypeSoft_Designation = new string('x', 300) }));
+            var stranger = Guid.NewGuid(); // no Usertable row: t_Document.User_IdCreatorDoc is NOT NULL
+            var errors = GenericDalTests.Errors(() => id = BizEversion.Document_Insert(new DocumentEnt
+            {
+                VersionSystem_Document = "VS-1", Version_Document = "1.0", Titre_Document = TestDb.Unique("Orphan"), CreeLe_Document = TestDocument.Created,
+                Creator_Document = new AspNetUserEnt { AspUser_ID = stranger },
+                Statut_Document = new StatutDocEnt(), Document_TypeTest = new TypeTestEnt()
+            }));
             Assert.Equal(0, id);
             var error = Assert.Single(errors);
-            Assert.Equal("sp_TypeSoft_Insert", error.CommandText);
+            Assert.Equal("sp_Doc_Insert", error.CommandText);
             Assert.Equal("eVersionDBConnectionString", error.ConnectionStringName);
-            Assert.Equal(300, ((string)error.Parameters["@TypeSoftDesignation"]).Length);
-            Assert.IsType<System.Data.SqlClient.SqlException>(error.InnerException);
+            Assert.Equal(stranger, error.Parameters["@CreatorID"]);
+            var sql = Assert.IsType<System.Data.SqlClient.SqlException>(error.InnerException);
+            Assert.Contains("User_IdCreatorDoc", Assert.Single(sql.Errors.Cast<System.Data.SqlClient.SqlError>()).Message);
         }
     }
 }

@@ -43,7 +43,6 @@ namespace DAL_eVersion
 
         #region Définitions d'extensibilité
         #pragma warning restore 1591
-        partial void OnCreated();
         partial void OnId_FileChanging(int value);
         partial void OnId_FileChanged();
         partial void On_File_IdDocumentChanging(int value);
@@ -73,7 +72,6 @@ namespace DAL_eVersion
             this._t_Document = default(EntityRef<t_Document>);
             this._t_Release = default(EntityRef<t_Release>);
             this._t_VersionInit = default(EntityRef<t_VersionInit>);
-            OnCreated();
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id_File", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]

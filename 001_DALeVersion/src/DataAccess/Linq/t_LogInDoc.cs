@@ -25,7 +25,6 @@ namespace DAL_eVersion
         
         #region Définitions d'extensibilité
         #pragma warning restore 1591
-        partial void OnCreated();
         partial void OnIdCouple_LogInDocChanging(int value);
         partial void OnIdCouple_LogInDocChanged();
         partial void OnLogInDoc_IdLogicielChanging(int value);
@@ -38,7 +37,6 @@ namespace DAL_eVersion
         {
             this._t_Document = default(EntityRef<t_Document>);
             this._t_Logiciels = default(EntityRef<t_Logiciels>);
-            OnCreated();
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IdCouple_LogInDoc", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]

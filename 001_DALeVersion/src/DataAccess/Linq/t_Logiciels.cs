@@ -27,7 +27,6 @@ namespace DAL_eVersion
         
         #region Définitions d'extensibilité
         #pragma warning restore 1591
-        partial void OnCreated();
         partial void OnId_LogicielChanging(int value);
         partial void OnId_LogicielChanged();
         partial void OnNom_LogicielChanging(string value);
@@ -42,7 +41,6 @@ namespace DAL_eVersion
         {
             this._t_LogInDoc = new EntitySet<t_LogInDoc>(new Action<t_LogInDoc>(this.attach_t_LogInDoc), new Action<t_LogInDoc>(this.detach_t_LogInDoc));
             this._t_TypeLogiciel = default(EntityRef<t_TypeLogiciel>);
-            OnCreated();
         }
         
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id_Logiciel", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
