@@ -191,24 +191,42 @@ CREATE VIEW v_User AS
 CREATE VIEW v_VersionInit AS
   SELECT v.Id_VersionInit, v.Titre_VersionInit, v.CreeLe_VersionInit,
     u.UserId, u.UserName, u.LoweredUserName, u.MobileAlias, u.IsAnonymous, u.LastActivityDate, u.ApplicationId,
-    v.ModifieLe_VersionInit, v.APropos_VersionInit, v.DateLivraison_VersionInit, v.RapportTest_VersionInit,
+    v.ModifieLe_VersionInit,
+    w.UserId AS UserId_UpdatorVersionInit, w.UserName AS UserName_UpdatorVersionInit, w.LoweredUserName AS
+    LoweredUserName_UpdatorVersionInit, w.MobileAlias AS MobileAlias_UpdatorVersionInit, w.IsAnonymous AS
+    IsAnonymous_UpdatorVersionInit, w.LastActivityDate AS LastActivityDate_UpdatorVersionInit, w.ApplicationId AS
+    ApplicationId_UpdatorVersionInit,
+    v.APropos_VersionInit, v.DateLivraison_VersionInit, v.RapportTest_VersionInit,
     v.CommentConclusion_VersionInit, c.Id_Conclusion, c.Nom_Conclusion, v.IsVisible_VersionInit
   FROM t_VersionInit v
   LEFT JOIN v_User u ON u.ID = v.IDCreator_VersionInit
+  LEFT JOIN v_User w ON w.ID = v.IDUpdator_VersionInit
   LEFT JOIN t_Conclusion c ON c.Id_Conclusion = v.VersionInit_IdConclusion;;
 
 CREATE VIEW v_Document AS
   SELECT d.Id_Document, d.VersionSystem_Document, d.Version_Document, d.Titre_Document, d.CreeLe_Document,
     u.UserId, u.UserName, u.LoweredUserName, u.MobileAlias, u.IsAnonymous, u.LastActivityDate, u.ApplicationId,
-    d.ModifieLe_Document, s.Id_StatutDoc, s.Nom_StatutDoc, s.IsVisible_StatutDoc,
+    d.ModifieLe_Document,
+    w.UserId AS UserId_UpdatorDoc, w.UserName AS UserName_UpdatorDoc, w.LoweredUserName AS
+    LoweredUserName_UpdatorDoc, w.MobileAlias AS MobileAlias_UpdatorDoc, w.IsAnonymous AS IsAnonymous_UpdatorDoc,
+    w.LastActivityDate AS LastActivityDate_UpdatorDoc, w.ApplicationId AS ApplicationId_UpdatorDoc,
+    s.Id_StatutDoc, s.Nom_StatutDoc, s.IsVisible_StatutDoc,
     t.Id_TypeTest, t.Nom_TypeTest, t.IsVisible_TypeTest, l.Id_TypeLogiciel, l.Nom_TypeLogiciel, l.IsVisible_TypeLogiciel,
     d.TypeCarte_Document, d.Alpha_Document, d.SoftHard_Document, d.Comment_SpecFonct, d.ResolBug_SpecFonct,
     d.Compatib_SpecFonct, d.DateLivrPrevue_SpecFonct,
-    v.Id_VersionInit, v.Titre_VersionInit, v.CreeLe_VersionInit, v.ModifieLe_VersionInit, v.APropos_VersionInit,
+    v.Id_VersionInit, v.Titre_VersionInit, v.CreeLe_VersionInit,
+    v.UserId AS UserId_CreatorVersionInit, v.UserName AS UserName_CreatorVersionInit, v.LoweredUserName AS
+    LoweredUserName_CreatorVersionInit, v.MobileAlias AS MobileAlias_CreatorVersionInit, v.IsAnonymous AS
+    IsAnonymous_CreatorVersionInit, v.LastActivityDate AS LastActivityDate_CreatorVersionInit, v.ApplicationId AS
+    ApplicationId_CreatorVersionInit,
+    v.ModifieLe_VersionInit,
+    v.UserId_UpdatorVersionInit, v.UserName_UpdatorVersionInit, v.LoweredUserName_UpdatorVersionInit, v.MobileAlias_UpdatorVersionInit,
+    v.IsAnonymous_UpdatorVersionInit, v.LastActivityDate_UpdatorVersionInit, v.ApplicationId_UpdatorVersionInit, v.APropos_VersionInit,
     v.DateLivraison_VersionInit, v.RapportTest_VersionInit, v.CommentConclusion_VersionInit, v.Id_Conclusion,
     v.Nom_Conclusion, v.IsVisible_VersionInit
   FROM t_Document d
   LEFT JOIN v_User u ON u.ID = d.User_IdCreatorDoc
+  LEFT JOIN v_User w ON w.ID = d.User_IdUpdatorDoc
   LEFT JOIN t_StatutDoc s ON s.Id_StatutDoc = d.StatutDoc_IdStatut
   LEFT JOIN t_TypeTest t ON t.Id_TypeTest = d.Document_IdTypeTest
   LEFT JOIN t_TypeLogiciel l ON l.Id_TypeLogiciel = d.Document_IdTypeLogiciel
@@ -217,10 +235,16 @@ CREATE VIEW v_Document AS
 CREATE VIEW v_Release AS
   SELECT r.Id_Release, r.Titre_Release, r.CreeLe_Release,
     u.UserId, u.UserName, u.LoweredUserName, u.MobileAlias, u.IsAnonymous, u.LastActivityDate, u.ApplicationId,
-    r.ModifieLe_Release, r.APropos_Release, r.ResolBug_Release, r.VersionCorresp_Release, r.RapportTest_Release,
+    r.ModifieLe_Release,
+    w.UserId AS UserId_UpdatorRelease, w.UserName AS UserName_UpdatorRelease, w.LoweredUserName AS
+    LoweredUserName_UpdatorRelease, w.MobileAlias AS MobileAlias_UpdatorRelease, w.IsAnonymous AS
+    IsAnonymous_UpdatorRelease, w.LastActivityDate AS LastActivityDate_UpdatorRelease, w.ApplicationId AS
+    ApplicationId_UpdatorRelease,
+    r.APropos_Release, r.ResolBug_Release, r.VersionCorresp_Release, r.RapportTest_Release,
     r.CommentConclu_Release, c.Id_Conclusion, c.Nom_Conclusion, c.IsVisible_Conclusion, r.IsVisible_Release
   FROM t_Release r
   LEFT JOIN v_User u ON u.ID = r.User_IdCreatorRelease
+  LEFT JOIN v_User w ON w.ID = r.User_IdUpdatorRelease
   LEFT JOIN t_Conclusion c ON c.Id_Conclusion = r.Conclusion_IdConclusionRelease;;
 
 CREATE VIEW v_File AS
@@ -308,10 +332,10 @@ BEGIN
   SELECT Touched AS RowsTouched;
 END;;
 
-CREATE PROCEDURE sp_Conclusion_Delete(TypeSoftID INT)
+CREATE PROCEDURE sp_Conclusion_Delete(Id_Conclusion INT)
 BEGIN
   DECLARE Touched INT;
-  DELETE FROM t_Conclusion WHERE t_Conclusion.Id_Conclusion = TypeSoftID;
+  DELETE FROM t_Conclusion WHERE t_Conclusion.Id_Conclusion = Id_Conclusion;
   SET Touched = ROW_COUNT();
   SELECT Touched AS RowsTouched;
 END;;
@@ -596,10 +620,10 @@ BEGIN
 END;;
 
 -- TypeTest
-CREATE PROCEDURE sp_TypeTest_Insert(Nom_StatutDoc VARCHAR(250))
+CREATE PROCEDURE sp_TypeTest_Insert(Nom_TypeTest VARCHAR(250))
 BEGIN
   DECLARE NewId INT;
-  INSERT INTO t_TypeTest (Nom_TypeTest) VALUES (Nom_StatutDoc);
+  INSERT INTO t_TypeTest (Nom_TypeTest) VALUES (Nom_TypeTest);
   SET NewId = LAST_INSERT_ID();
   SELECT NewId AS Id_TypeTest;
 END;;
@@ -620,8 +644,8 @@ BEGIN
   SELECT Touched AS RowsTouched;
 END;;
 
-CREATE PROCEDURE sp_TypeTest_SelectByID(Id_StatutDoc INT)
-  SELECT t.Id_TypeTest, t.Nom_TypeTest, t.IsVisible_TypeTest FROM t_TypeTest t WHERE t.Id_TypeTest = Id_StatutDoc;;
+CREATE PROCEDURE sp_TypeTest_SelectByID(Id_TypeTest INT)
+  SELECT t.Id_TypeTest, t.Nom_TypeTest, t.IsVisible_TypeTest FROM t_TypeTest t WHERE t.Id_TypeTest = Id_TypeTest;;
 
 CREATE PROCEDURE sp_TypeTest_SelectByDocID(Id_Document INT)
   SELECT t.Id_TypeTest, t.Nom_TypeTest, t.IsVisible_TypeTest

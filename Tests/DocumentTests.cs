@@ -126,6 +126,15 @@ namespace eVersion.Tests
             Assert.Equal(made.VersionInit, mine.VersionInit_Document.Id_VersionInit);
             Assert.Equal("initial.zip", Assert.Single(mine.VersionInit_Document.ListFilesVersionInit).FileName_File);
             Assert.Equal("spec.doc", Assert.Single(mine.ListFilesDoc).FileName_File);
+
+            // updated by another user, and pointed at the other document's initial version (made by its user)
+            doc.Updator_Document = new AspNetUserEnt { AspUser_ID = other.User };
+            doc.VersionInit_Document = new VersionInitEnt { Id_VersionInit = other.VersionInit };
+            Assert.Equal(1, BizEversion.Document_Update(doc));
+            doc = BizEversion.Select_DocByID(made.Id);
+            Assert.Equal(made.User, doc.Creator_Document.AspUser_ID);
+            Assert.Equal(other.User, doc.Updator_Document.AspUser_ID);
+            Assert.Equal(other.User, doc.VersionInit_Document.Creator_VersionInit.AspUser_ID);
         }
 
         [Fact]
@@ -179,9 +188,12 @@ namespace eVersion.Tests
             release.Titre_Release = "R1 final";
             release.VersionCorresp_Release = "2.0";
             release.ModifieLe_Release = TestDocument.Created.Date.AddDays(3);
-            release.Updator_Release = new AspNetUserEnt { AspUser_ID = made.User };
+            var updator = TestDb.NewUser(TestDb.Unique("Ann"));
+            release.Updator_Release = new AspNetUserEnt { AspUser_ID = updator };
             Assert.Equal(1, BizEversion.Release_Update(release));
             release = BizEversion.Select_ReleaseByID(made.Release1);
+            Assert.Equal(made.User, release.Creator_Release.AspUser_ID);
+            Assert.Equal(updator, release.Updator_Release.AspUser_ID);
             Assert.Equal("R1 final", release.Titre_Release);
             Assert.Equal("2.0", release.VersionCorresp_Release);
             Assert.Equal(TestDocument.Created.Date.AddDays(3), release.ModifieLe_Release);
@@ -212,9 +224,13 @@ namespace eVersion.Tests
 
             version.Titre_VersionInit = "Initial, reviewed";
             version.ModifieLe_VersionInit = TestDocument.Created.AddDays(2);
-            version.Updator_VersionInit = new AspNetUserEnt { AspUser_ID = made.User };
+            var updator = TestDb.NewUser(TestDb.Unique("Ann"));
+            version.Updator_VersionInit = new AspNetUserEnt { AspUser_ID = updator };
             Assert.Equal(1, BizEversion.VersionInit_Update(version));
             var byDoc = BizEversion.Select_VersionInitByDocID(made.Id);
+            Assert.Equal(made.User, byDoc.Creator_VersionInit.AspUser_ID);
+            Assert.Equal(updator, byDoc.Updator_VersionInit.AspUser_ID);
+            Assert.Equal(updator, BizEversion.Select_DocByID(made.Id).VersionInit_Document.Updator_VersionInit.AspUser_ID);
             Assert.Equal("Initial, reviewed", byDoc.Titre_VersionInit);
             Assert.Equal(TestDocument.Created.AddDays(2), byDoc.ModifieLe_VersionInit);
             Assert.Equal("initial.zip", Assert.Single(byDoc.ListFilesVersionInit).FileName_File);

@@ -174,7 +174,7 @@ namespace DAL_eVersion
             using (GenericDal dal = new GenericDal("eVersionDBConnectionString"))
             {
                 //On assigne les paramètres
-                dal.AddParameter("@TypeSoftID", p_ConclusionID);
+                dal.AddParameter("@Id_Conclusion", p_ConclusionID);
 
                 return dal.SelectScalar<int>("sp_Conclusion_Delete");
             }
@@ -358,13 +358,13 @@ namespace DAL_eVersion
                 ModifieLe_Document = GetValueOrDefault<DateTime>(p_reader["ModifieLe_Document"]),
                 Updator_Document = new AspNetUserEnt
                 {
-                     AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId"]),
-                     AspUser_Name = p_reader["UserName"].ToString(),
-                     AspUser_LowName = p_reader["LoweredUserName"].ToString(),
-                     AspUser_MobileAlias = p_reader["MobileAlias"].ToString(),
-                     AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous"]),
-                     AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate"]),
-                     AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId"])
+                     AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId_UpdatorDoc"]),
+                     AspUser_Name = p_reader["UserName_UpdatorDoc"].ToString(),
+                     AspUser_LowName = p_reader["LoweredUserName_UpdatorDoc"].ToString(),
+                     AspUser_MobileAlias = p_reader["MobileAlias_UpdatorDoc"].ToString(),
+                     AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous_UpdatorDoc"]),
+                     AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate_UpdatorDoc"]),
+                     AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId_UpdatorDoc"])
                 },
                 Statut_Document = new StatutDocEnt
                 {
@@ -401,24 +401,24 @@ namespace DAL_eVersion
                     CreeLe_VersionInit = GetValueOrDefault<DateTime>(p_reader["CreeLe_VersionInit"]),
                     Creator_VersionInit = new AspNetUserEnt
                     {
-                        AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId"]),
-                        AspUser_Name = p_reader["UserName"].ToString(),
-                        AspUser_LowName = p_reader["LoweredUserName"].ToString(),
-                        AspUser_MobileAlias = p_reader["MobileAlias"].ToString(),
-                        AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous"]),
-                        AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate"]),
-                        AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId"])
+                        AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId_CreatorVersionInit"]),
+                        AspUser_Name = p_reader["UserName_CreatorVersionInit"].ToString(),
+                        AspUser_LowName = p_reader["LoweredUserName_CreatorVersionInit"].ToString(),
+                        AspUser_MobileAlias = p_reader["MobileAlias_CreatorVersionInit"].ToString(),
+                        AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous_CreatorVersionInit"]),
+                        AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate_CreatorVersionInit"]),
+                        AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId_CreatorVersionInit"])
                     },
                     ModifieLe_VersionInit = GetValueOrDefault<DateTime>(p_reader["ModifieLe_VersionInit"]),
                     Updator_VersionInit = new AspNetUserEnt
                     {
-                        AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId"]),
-                        AspUser_Name = p_reader["UserName"].ToString(),
-                        AspUser_LowName = p_reader["LoweredUserName"].ToString(),
-                        AspUser_MobileAlias = p_reader["MobileAlias"].ToString(),
-                        AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous"]),
-                        AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate"]),
-                        AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId"])
+                        AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId_UpdatorVersionInit"]),
+                        AspUser_Name = p_reader["UserName_UpdatorVersionInit"].ToString(),
+                        AspUser_LowName = p_reader["LoweredUserName_UpdatorVersionInit"].ToString(),
+                        AspUser_MobileAlias = p_reader["MobileAlias_UpdatorVersionInit"].ToString(),
+                        AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous_UpdatorVersionInit"]),
+                        AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate_UpdatorVersionInit"]),
+                        AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId_UpdatorVersionInit"])
                     },
                     APropos_VersionInit = p_reader["APropos_VersionInit"].ToString(),
                     DateLivraison_VersionInit = GetValueOrDefault<DateTime>(p_reader["DateLivraison_VersionInit"]),
@@ -614,13 +614,13 @@ namespace DAL_eVersion
                 ModifieLe_Release = GetValueOrDefault<DateTime>(p_reader["ModifieLe_Release"]),
                 Updator_Release = new AspNetUserEnt
                 {
-                    AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId"]),
-                    AspUser_Name = p_reader["UserName"].ToString(),
-                    AspUser_LowName = p_reader["LoweredUserName"].ToString(),
-                    AspUser_MobileAlias = p_reader["MobileAlias"].ToString(),
-                    AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous"]),
-                    AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate"]),
-                    AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId"])
+                    AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId_UpdatorRelease"]),
+                    AspUser_Name = p_reader["UserName_UpdatorRelease"].ToString(),
+                    AspUser_LowName = p_reader["LoweredUserName_UpdatorRelease"].ToString(),
+                    AspUser_MobileAlias = p_reader["MobileAlias_UpdatorRelease"].ToString(),
+                    AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous_UpdatorRelease"]),
+                    AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate_UpdatorRelease"]),
+                    AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId_UpdatorRelease"])
                 },
                 APropos_Release = p_reader["APropos_Release"].ToString(),
                 ResolBug_Release = p_reader["ResolBug_Release"].ToString(),
@@ -980,7 +980,7 @@ namespace DAL_eVersion
             using (GenericDal dal = new GenericDal("eVersionDBConnectionString"))
             {
                 //On assigne les paramètres
-                dal.AddParameter("@Nom_StatutDoc", e_TypeTest.Nom_TypeTest);
+                dal.AddParameter("@Nom_TypeTest", e_TypeTest.Nom_TypeTest);
 
                 return dal.SelectScalar<int>("sp_TypeTest_Insert");
             }
@@ -1014,7 +1014,7 @@ namespace DAL_eVersion
             using (GenericDal dal = new GenericDal("eVersionDBConnectionString"))
             {
                 //On assigne les paramètres
-                dal.AddParameter("@Id_StatutDoc", p_TypeTestID);
+                dal.AddParameter("@Id_TypeTest", p_TypeTestID);
 
                 return dal.SelectElement("sp_TypeTest_SelectByID", FillTypeTest);
             }
@@ -1242,13 +1242,13 @@ namespace DAL_eVersion
                 ModifieLe_VersionInit = GetValueOrDefault<DateTime>(p_reader["ModifieLe_VersionInit"]),
                 Updator_VersionInit = new AspNetUserEnt
                 {
-                    AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId"]),
-                    AspUser_Name = p_reader["UserName"].ToString(),
-                    AspUser_LowName = p_reader["LoweredUserName"].ToString(),
-                    AspUser_MobileAlias = p_reader["MobileAlias"].ToString(),
-                    AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous"]),
-                    AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate"]),
-                    AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId"])
+                    AspUser_ID = GetValueOrDefault<Guid>(p_reader["UserId_UpdatorVersionInit"]),
+                    AspUser_Name = p_reader["UserName_UpdatorVersionInit"].ToString(),
+                    AspUser_LowName = p_reader["LoweredUserName_UpdatorVersionInit"].ToString(),
+                    AspUser_MobileAlias = p_reader["MobileAlias_UpdatorVersionInit"].ToString(),
+                    AspUser_IsAnonymous = GetValueOrDefault<bool>(p_reader["IsAnonymous_UpdatorVersionInit"]),
+                    AspUser_LastActivityDate = GetValueOrDefault<DateTime>(p_reader["LastActivityDate_UpdatorVersionInit"]),
+                    AspUser_AppliID = GetValueOrDefault<Guid>(p_reader["ApplicationId_UpdatorVersionInit"])
                 },
                 APropos_VersionInit = p_reader["APropos_VersionInit"].ToString(),
                 DateLivraison_VersionInit = GetValueOrDefault<DateTime>(p_reader["DateLivraison_VersionInit"]),
