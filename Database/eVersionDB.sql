@@ -192,10 +192,10 @@ CREATE VIEW v_VersionInit AS
   SELECT v.Id_VersionInit, v.Titre_VersionInit, v.CreeLe_VersionInit,
     u.UserId, u.UserName, u.LoweredUserName, u.MobileAlias, u.IsAnonymous, u.LastActivityDate, u.ApplicationId,
     v.ModifieLe_VersionInit,
-    w.UserId AS UserId_UpdatorVersionInit, w.UserName AS UserName_UpdatorVersionInit, w.LoweredUserName AS
-    LoweredUserName_UpdatorVersionInit, w.MobileAlias AS MobileAlias_UpdatorVersionInit, w.IsAnonymous AS
-    IsAnonymous_UpdatorVersionInit, w.LastActivityDate AS LastActivityDate_UpdatorVersionInit, w.ApplicationId AS
-    ApplicationId_UpdatorVersionInit,
+    w.UserId AS UserId_UpdatorVersionInit, w.UserName AS UserName_UpdatorVersionInit,
+    w.LoweredUserName AS LoweredUserName_UpdatorVersionInit, w.MobileAlias AS MobileAlias_UpdatorVersionInit,
+    w.IsAnonymous AS IsAnonymous_UpdatorVersionInit, w.LastActivityDate AS LastActivityDate_UpdatorVersionInit,
+    w.ApplicationId AS ApplicationId_UpdatorVersionInit,
     v.APropos_VersionInit, v.DateLivraison_VersionInit, v.RapportTest_VersionInit,
     v.CommentConclusion_VersionInit, c.Id_Conclusion, c.Nom_Conclusion, v.IsVisible_VersionInit
   FROM t_VersionInit v
@@ -207,18 +207,19 @@ CREATE VIEW v_Document AS
   SELECT d.Id_Document, d.VersionSystem_Document, d.Version_Document, d.Titre_Document, d.CreeLe_Document,
     u.UserId, u.UserName, u.LoweredUserName, u.MobileAlias, u.IsAnonymous, u.LastActivityDate, u.ApplicationId,
     d.ModifieLe_Document,
-    w.UserId AS UserId_UpdatorDoc, w.UserName AS UserName_UpdatorDoc, w.LoweredUserName AS
-    LoweredUserName_UpdatorDoc, w.MobileAlias AS MobileAlias_UpdatorDoc, w.IsAnonymous AS IsAnonymous_UpdatorDoc,
-    w.LastActivityDate AS LastActivityDate_UpdatorDoc, w.ApplicationId AS ApplicationId_UpdatorDoc,
+    w.UserId AS UserId_UpdatorDoc, w.UserName AS UserName_UpdatorDoc,
+    w.LoweredUserName AS LoweredUserName_UpdatorDoc, w.MobileAlias AS MobileAlias_UpdatorDoc,
+    w.IsAnonymous AS IsAnonymous_UpdatorDoc, w.LastActivityDate AS LastActivityDate_UpdatorDoc,
+    w.ApplicationId AS ApplicationId_UpdatorDoc,
     s.Id_StatutDoc, s.Nom_StatutDoc, s.IsVisible_StatutDoc,
     t.Id_TypeTest, t.Nom_TypeTest, t.IsVisible_TypeTest, l.Id_TypeLogiciel, l.Nom_TypeLogiciel, l.IsVisible_TypeLogiciel,
     d.TypeCarte_Document, d.Alpha_Document, d.SoftHard_Document, d.Comment_SpecFonct, d.ResolBug_SpecFonct,
     d.Compatib_SpecFonct, d.DateLivrPrevue_SpecFonct,
     v.Id_VersionInit, v.Titre_VersionInit, v.CreeLe_VersionInit,
-    v.UserId AS UserId_CreatorVersionInit, v.UserName AS UserName_CreatorVersionInit, v.LoweredUserName AS
-    LoweredUserName_CreatorVersionInit, v.MobileAlias AS MobileAlias_CreatorVersionInit, v.IsAnonymous AS
-    IsAnonymous_CreatorVersionInit, v.LastActivityDate AS LastActivityDate_CreatorVersionInit, v.ApplicationId AS
-    ApplicationId_CreatorVersionInit,
+    v.UserId AS UserId_CreatorVersionInit, v.UserName AS UserName_CreatorVersionInit,
+    v.LoweredUserName AS LoweredUserName_CreatorVersionInit, v.MobileAlias AS MobileAlias_CreatorVersionInit,
+    v.IsAnonymous AS IsAnonymous_CreatorVersionInit, v.LastActivityDate AS LastActivityDate_CreatorVersionInit,
+    v.ApplicationId AS ApplicationId_CreatorVersionInit,
     v.ModifieLe_VersionInit,
     v.UserId_UpdatorVersionInit, v.UserName_UpdatorVersionInit, v.LoweredUserName_UpdatorVersionInit, v.MobileAlias_UpdatorVersionInit,
     v.IsAnonymous_UpdatorVersionInit, v.LastActivityDate_UpdatorVersionInit, v.ApplicationId_UpdatorVersionInit, v.APropos_VersionInit,
@@ -236,10 +237,10 @@ CREATE VIEW v_Release AS
   SELECT r.Id_Release, r.Titre_Release, r.CreeLe_Release,
     u.UserId, u.UserName, u.LoweredUserName, u.MobileAlias, u.IsAnonymous, u.LastActivityDate, u.ApplicationId,
     r.ModifieLe_Release,
-    w.UserId AS UserId_UpdatorRelease, w.UserName AS UserName_UpdatorRelease, w.LoweredUserName AS
-    LoweredUserName_UpdatorRelease, w.MobileAlias AS MobileAlias_UpdatorRelease, w.IsAnonymous AS
-    IsAnonymous_UpdatorRelease, w.LastActivityDate AS LastActivityDate_UpdatorRelease, w.ApplicationId AS
-    ApplicationId_UpdatorRelease,
+    w.UserId AS UserId_UpdatorRelease, w.UserName AS UserName_UpdatorRelease,
+    w.LoweredUserName AS LoweredUserName_UpdatorRelease, w.MobileAlias AS MobileAlias_UpdatorRelease,
+    w.IsAnonymous AS IsAnonymous_UpdatorRelease, w.LastActivityDate AS LastActivityDate_UpdatorRelease,
+    w.ApplicationId AS ApplicationId_UpdatorRelease,
     r.APropos_Release, r.ResolBug_Release, r.VersionCorresp_Release, r.RapportTest_Release,
     r.CommentConclu_Release, c.Id_Conclusion, c.Nom_Conclusion, c.IsVisible_Conclusion, r.IsVisible_Release
   FROM t_Release r
