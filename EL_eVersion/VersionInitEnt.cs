@@ -14,9 +14,9 @@ namespace EL_eVersion
         private AspNetUserEnt updator;
         private string aPropos;
         private DateTime dateLivraison;
-        private string fileRapportTest;
+        private string rapportTest;
         private string comment;
-        private ConclusionEnt fileConclusion;
+        private ConclusionEnt conclusion;
         private List<FileEnt> listFiles;
         private bool isVisible;
         #endregion
@@ -64,8 +64,8 @@ namespace EL_eVersion
         }
         public string RapportTest_VersionInit
         {
-            get { return fileRapportTest; }
-            set { fileRapportTest = value; }
+            get { return rapportTest; }
+            set { rapportTest = value; }
         }
         public string Comment_ConclusionVersionInit
         {
@@ -74,8 +74,8 @@ namespace EL_eVersion
         }
         public ConclusionEnt Conclusion_VersionInit
         {
-            get { return fileConclusion; }
-            set { fileConclusion = value; }
+            get { return conclusion; }
+            set { conclusion = value; }
         }
         public List<FileEnt> ListFilesVersionInit
         {
