@@ -124,15 +124,15 @@ sealed class TdsSession(TcpClient client, string mariaDb)
         db = new MySqlConnection(mariaDb);
         await db.OpenAsync();
         using (var mode = new MySqlCommand("SET SESSION sql_mode = 'MSSQL,STRICT_TRANS_TABLES'", db)) mode.ExecuteNonQuery();
-        w.EnvChange(1, W.BVarChar(db.Database), W.BVarChar("master"));
-        w.EnvChange(7, [5, .. W.Collation], [0]);
-        w.EnvChange(2, W.BVarChar("us_english"), W.BVarChar(""));
+        w.EnvChange(1, TdsText.BVarChar(db.Database), TdsText.BVarChar("master"));
+        w.EnvChange(7, [5, .. TdsText.Collation], [0]);
+        w.EnvChange(2, TdsText.BVarChar("us_english"), TdsText.BVarChar(""));
         var ack = new MemoryStream();
         ack.Write([0x01, 0x74, 0x00, 0x00, 0x04]);
-        ack.Write(W.BVarChar("Microsoft SQL Server"));
+        ack.Write(TdsText.BVarChar("Microsoft SQL Server"));
         ack.Write([11, 0, 0x08, 0x34]);
         w.Token(0xAD, ack.ToArray());
-        w.EnvChange(4, W.BVarChar(PacketSize.ToString()), W.BVarChar(PacketSize.ToString()));
+        w.EnvChange(4, TdsText.BVarChar(PacketSize.ToString()), TdsText.BVarChar(PacketSize.ToString()));
         w.Done(0xFD, 0, 0);
     }
 
@@ -263,7 +263,7 @@ sealed record TdsColumn(string Name, Type Type)
             default:
                 if (Type == typeof(Guid)) b.Write([(byte)0x24, (byte)16]);
                 else if (Type == typeof(byte[])) b.Write([(byte)0xA5, (byte)0xFF, (byte)0xFF]);
-                else { b.Write([(byte)0xE7, (byte)0xFF, (byte)0xFF]); b.Write(W.Collation); }
+                else { b.Write([(byte)0xE7, (byte)0xFF, (byte)0xFF]); b.Write(TdsText.Collation); }
                 break;
         }
     }
@@ -346,7 +346,8 @@ static class TdsValues
     }
 }
 
-static class W
+// Text as TDS writes it: B_VARCHAR, US_VARCHAR and the collation of nvarchar values.
+static class TdsText
 {
     public static readonly byte[] Collation = [0x09, 0x04, 0xD0, 0x00, 0x34]; // SQL_Latin1_General_CP1_CI_AS
     public static byte[] BVarChar(string s) => [(byte)s.Length, .. Encoding.Unicode.GetBytes(s)];
@@ -391,9 +392,9 @@ sealed class TokenWriter
         d.Write(number);
         d.Write((byte)1);  // state
         d.Write((byte)16); // class
-        d.Write(W.UsVarChar(message));
-        d.Write(W.BVarChar("stand-in"));
-        d.Write(W.BVarChar(""));
+        d.Write(TdsText.UsVarChar(message));
+        d.Write(TdsText.BVarChar("stand-in"));
+        d.Write(TdsText.BVarChar(""));
         d.Write(1);
         d.Flush();
         Token(0xAA, data.ToArray());
@@ -408,7 +409,7 @@ sealed class TokenWriter
             b.Write(0);              // user type
             b.Write((ushort)0x0009); // nullable, updatable unknown
             c.WriteTypeInfo(b);
-            b.Write(W.BVarChar(c.Name));
+            b.Write(TdsText.BVarChar(c.Name));
         }
     }
 
