@@ -112,8 +112,7 @@ namespace BIZ_eVersion
 
         public static List<DocumentEnt> SelectAll_Documents()
         {
-            List<DocumentEnt> e_Docs = null;
-            e_Docs = DalEversion.SelectAll_Docs();
+            List<DocumentEnt> e_Docs = DalEversion.SelectAll_Docs();
 
             if (e_Docs != null)
             {
@@ -202,9 +201,7 @@ namespace BIZ_eVersion
 
         public static List<ReleaseEnt> SelectAll_ReleasesByDocID(int p_DocID)
         {
-            List<ReleaseEnt> e_Releases = null;
-
-            e_Releases = DalEversion.SelectAll_ReleasesByDocID(p_DocID);
+            List<ReleaseEnt> e_Releases = DalEversion.SelectAll_ReleasesByDocID(p_DocID);
 
             if (e_Releases != null)
             {
@@ -344,9 +341,7 @@ namespace BIZ_eVersion
 
         public static int TypeSofts_Delete(int p_TypeSoftID)
         {
-            TypeSoftEnt e_TypeSoft = null;
-
-            e_TypeSoft = DalEversion.Select_TypeSoftsByTypeSoftID(p_TypeSoftID);
+            TypeSoftEnt e_TypeSoft = DalEversion.Select_TypeSoftsByTypeSoftID(p_TypeSoftID);
 
             if (e_TypeSoft != null)
             {
@@ -358,9 +353,7 @@ namespace BIZ_eVersion
 
         public static TypeSoftEnt Select_TypeSoftsByTypeSoftID(int p_TypeSoftID)
         {
-            TypeSoftEnt e_TypeSoft = null;
-
-            e_TypeSoft = DalEversion.Select_TypeSoftsByTypeSoftID(p_TypeSoftID);
+            TypeSoftEnt e_TypeSoft = DalEversion.Select_TypeSoftsByTypeSoftID(p_TypeSoftID);
 
             if (e_TypeSoft != null)
             {
@@ -372,9 +365,7 @@ namespace BIZ_eVersion
 
         public static TypeSoftEnt Select_TypeSoftsBySoftID(int p_SoftID)
         {
-            TypeSoftEnt e_TypeSoft = null;
-
-            e_TypeSoft = DalEversion.Select_TypeSoftsBySoftID(p_SoftID);
+            TypeSoftEnt e_TypeSoft = DalEversion.Select_TypeSoftsBySoftID(p_SoftID);
 
             if (e_TypeSoft != null)
             {
@@ -386,8 +377,7 @@ namespace BIZ_eVersion
 
         public static List<TypeSoftEnt> SelectAll_TypeSofts()
         {
-            List<TypeSoftEnt> e_TypeSofts = null;
-            e_TypeSofts = DalEversion.SelectAll_TypeSofts();
+            List<TypeSoftEnt> e_TypeSofts = DalEversion.SelectAll_TypeSofts();
 
             if (e_TypeSofts != null)
             {

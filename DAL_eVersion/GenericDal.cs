@@ -165,8 +165,7 @@ namespace DAL_eVersion
         }
         public T SelectScalar<T>(string p_psName, bool p_shouldThrow)
         {
-            T result;
-            result = default(T);
+            T result = default(T);
             SqlConnection cnx = null;
             try
             {
@@ -217,8 +216,7 @@ namespace DAL_eVersion
         }
         public T SelectElement<T>(string p_psName, FillEntity<T> p_fillMethod, bool p_shouldThrow)
         {
-            T result;
-            result = default(T);
+            T result = default(T);
             SqlConnection cnx = null;
             try
             {
@@ -338,9 +336,7 @@ namespace DAL_eVersion
                         {
                             while (rdr.Read())
                             {
-                                T entity = default(T);                                
-                                entity = p_fillMethod(rdr);                                
-                                result.Add(entity);
+                                result.Add(p_fillMethod(rdr));
                             }
                         }
                     }
