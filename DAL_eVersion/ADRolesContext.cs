@@ -28,7 +28,7 @@ namespace DAL_eVersion
             get
             {
                 string[] noneRole = { "None" };
-                return Roles.GetAllRoles().OfType<string>().Union(noneRole);
+                return Roles.GetAllRoles().Union(noneRole);
             }
         }
 
