@@ -72,7 +72,7 @@ namespace DAL_eVersion
             }
             catch (Exception ex)
             {
-                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { InnerException = ex, CommandText = String.Format("Invalid cast Exception at GetValueOrDefault() with value {0}, default {1} typed {2}", p_value, p_defaultValue, typeof(TYPE)) });
+                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { CommandText = String.Format("Invalid cast Exception at GetValueOrDefault() with value {0}, default {1} typed {2}", p_value, p_defaultValue, typeof(TYPE)) });
                 return p_defaultValue;
             }
         }
@@ -105,7 +105,7 @@ namespace DAL_eVersion
                 }
                 catch (Exception ex)
                 {
-                    if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, InnerException = ex, Parameters = this.Parameters});
+                    if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace DAL_eVersion
             }
             catch (Exception ex)
             {
-                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { CommandText = p_psName, InnerException = ex, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
+                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { CommandText = p_psName, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
                 if (p_shouldThrow)
                     throw ex;
             }
@@ -193,7 +193,7 @@ namespace DAL_eVersion
             }
             catch (Exception ex)
             {
-                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { CommandText = p_psName, InnerException = ex, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
+                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { CommandText = p_psName, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
                 if (p_shouldThrow)
                     throw ex;
             }
@@ -244,7 +244,7 @@ namespace DAL_eVersion
             }
             catch (Exception ex)
             {
-                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { CommandText = p_psName, InnerException = ex, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
+                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { CommandText = p_psName, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
                 if (p_shouldThrow)
                     throw ex;
             }
@@ -294,7 +294,7 @@ namespace DAL_eVersion
             }
             catch (Exception ex)
             {
-                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { CommandText = p_psName, InnerException = ex, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
+                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { CommandText = p_psName, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
                 if (p_shouldThrow)
                     throw ex;
             }
@@ -344,7 +344,7 @@ namespace DAL_eVersion
             }
             catch (Exception ex)
             {
-                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt { CommandText = p_psName, InnerException = ex, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
+                if (ErrorEvent != null) ErrorEvent(new DalErrorEnt(ex) { CommandText = p_psName, ConnectionString = this.ConnectionString, ConnectionStringName = this.ConnectionStringName, Parameters = this.Parameters});
                 if (shouldThrow)
                     throw ex;
             }

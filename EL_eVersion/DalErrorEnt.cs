@@ -12,6 +12,16 @@ namespace EL_eVersion
         private Dictionary<string, object> m_Parameters;
         private string m_CommandText;
 
+        public DalErrorEnt()
+        {
+        }
+
+        /// <param name="p_innerException">The original error, also the base exception's InnerException</param>
+        public DalErrorEnt(Exception p_innerException) : base(null, p_innerException)
+        {
+            m_InnerException = p_innerException;
+        }
+
         public Exception InnerException
         {
             get { return m_InnerException; }

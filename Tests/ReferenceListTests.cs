@@ -234,6 +234,7 @@ namespace eVersion.Tests
             Assert.Equal("eVersionDBConnectionString", error.ConnectionStringName);
             Assert.Equal(stranger, error.Parameters["@CreatorID"]);
             var sql = Assert.IsType<System.Data.SqlClient.SqlException>(error.InnerException);
+            Assert.Same(sql, ((Exception)error).InnerException); // what a handler of plain exceptions reads
             Assert.Contains("User_IdCreatorDoc", Assert.Single(sql.Errors.Cast<System.Data.SqlClient.SqlError>()).Message);
         }
     }
