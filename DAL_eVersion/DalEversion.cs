@@ -429,7 +429,7 @@ namespace DAL_eVersion
                         Id_Conclusion = GetValueOrDefault<int>(p_reader["Id_Conclusion"]),
                         Nom_Conclusion = p_reader["Nom_Conclusion"].ToString(),
 
-                        IsVisible_Conclusion = GetValueOrDefault<bool>(p_reader["IsVisible_VersionInit"])
+                        IsVisible_Conclusion = GetValueOrDefault<bool>(p_reader["IsVisible_Conclusion"])
                     },
 
                     IsVisible_VersionInit = GetValueOrDefault<bool>(p_reader["IsVisible_VersionInit"])

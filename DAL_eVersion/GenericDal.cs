@@ -136,6 +136,7 @@ namespace DAL_eVersion
                     using (SqlCommand cmd = new SqlCommand())
                     {
                         cmd.Connection = cnx;
+                        cmd.CommandTimeout = TimeOut;
                         cmd.CommandType = CommandType.StoredProcedure;
                         cmd.CommandText = p_psName;
                         if (cmd.Connection.State != ConnectionState.Open)

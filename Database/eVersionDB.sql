@@ -197,7 +197,7 @@ CREATE VIEW v_VersionInit AS
     w.IsAnonymous AS IsAnonymous_UpdatorVersionInit, w.LastActivityDate AS LastActivityDate_UpdatorVersionInit,
     w.ApplicationId AS ApplicationId_UpdatorVersionInit,
     v.APropos_VersionInit, v.DateLivraison_VersionInit, v.RapportTest_VersionInit,
-    v.CommentConclusion_VersionInit, c.Id_Conclusion, c.Nom_Conclusion, v.IsVisible_VersionInit
+    v.CommentConclusion_VersionInit, c.Id_Conclusion, c.Nom_Conclusion, c.IsVisible_Conclusion, v.IsVisible_VersionInit
   FROM t_VersionInit v
   LEFT JOIN v_User u ON u.ID = v.IDCreator_VersionInit
   LEFT JOIN v_User w ON w.ID = v.IDUpdator_VersionInit
@@ -224,7 +224,7 @@ CREATE VIEW v_Document AS
     v.UserId_UpdatorVersionInit, v.UserName_UpdatorVersionInit, v.LoweredUserName_UpdatorVersionInit, v.MobileAlias_UpdatorVersionInit,
     v.IsAnonymous_UpdatorVersionInit, v.LastActivityDate_UpdatorVersionInit, v.ApplicationId_UpdatorVersionInit, v.APropos_VersionInit,
     v.DateLivraison_VersionInit, v.RapportTest_VersionInit, v.CommentConclusion_VersionInit, v.Id_Conclusion,
-    v.Nom_Conclusion, v.IsVisible_VersionInit
+    v.Nom_Conclusion, v.IsVisible_Conclusion, v.IsVisible_VersionInit
   FROM t_Document d
   LEFT JOIN v_User u ON u.ID = d.User_IdCreatorDoc
   LEFT JOIN v_User w ON w.ID = d.User_IdUpdatorDoc

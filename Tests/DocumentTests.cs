@@ -104,6 +104,11 @@ namespace eVersion.Tests
             var title = TestDb.Unique("Spec");
             var made = new TestDocument(title);
             var other = new TestDocument(TestDb.Unique("Other"));
+            using (var db = TestDocument.Context())
+            {
+                db.t_Conclusion.Single(c => c.Id_Conclusion == made.Conclusion).IsVisible_Conclusion = false; // hidden; the version stays visible
+                db.SubmitChanges();
+            }
 
             var doc = BizEversion.Select_DocByID(made.Id);
             Assert.Equal(title, doc.Titre_Document);
@@ -117,6 +122,8 @@ namespace eVersion.Tests
             Assert.Equal("Card-A", doc.TypeCarte_Document);
             Assert.Equal(made.VersionInit, doc.VersionInit_Document.Id_VersionInit);
             Assert.Equal("Initial " + title, doc.VersionInit_Document.Titre_VersionInit);
+            Assert.False(doc.VersionInit_Document.Conclusion_VersionInit.IsVisible_Conclusion);
+            Assert.True(doc.VersionInit_Document.IsVisible_VersionInit);
 
             var listed = BizEversion.SelectAll_Documents();
             Assert.Contains(listed, d => d.Id_Document == other.Id);
